@@ -174,6 +174,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             if (bNew)
             {
                 DBDataset.Tables["SCN_Update"].Rows.Add(dr);
+                bNew = false;
             }
         }
         #endregion
