@@ -7,12 +7,11 @@ using System.Windows.Forms;
 
 using SolvoRio.Library.DBComponents;
 using SolvoRio.Library.Other_DBComponents;
-using SolvoRio.Library.Resources;
 
 using SolvoRio.Library.Utility;
 using SolvoRio.Transport.TableCenter;
 
-using Library_Resources = SolvoRio.Library.Resources;
+using Library_Resources = SolvoRio.Library_Resources;
 
 #endregion
 

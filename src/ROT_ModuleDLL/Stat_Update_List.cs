@@ -6,15 +6,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using SolvoRio.Library.DBComponents;
 using SolvoRio.Library.Other_DBComponents;
-using SolvoRio.Library.Resources;
-using SolvoRio.Library.Others;
-using SolvoRio.Library.SQL;
 
 using IXNEDEX.ROT;
-using IXNEDEX.ROT_TableInfo;
 using SolvoRio.IXNEDEX.ROT_TableInfo;
-using IXNEDEX.ROT.TableInfo;
-using IXNEDEX.ROT.LibraryResources;
 using SolvoRio.IXNEDEX.ROT.ROTModule;
 
 using SolvoRio.Transport.TableCenter;
@@ -289,7 +283,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             switch (EntryMode)
             {
                 case "IMPORT":
-                    Import_Status_Update ImportSU = new Import_Status_Update(DBConnection, drs, EditDataset, TableDBDataset);
+                    Container_Status_Update ImportSU = new Container_Status_Update(DBConnection, RefDBConnection, Other_DBConnection, drs, EditDataset, TableDBDataset, "IM");
                     if (ImportSU.ShowDialog() == DialogResult.OK)
                     {
                         string sqlExpr = "Rot_No = '" + dr["ROT_NO"].ToString() + "' AND CT_NO = '" + dr["CT_NO"].ToString() + "'";
@@ -300,6 +294,9 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                             dRow[0].ItemArray = UpdatedRow.ItemArray;
                         }
                     }
+                    break;
+                case "EXPORT":
+                    new Container_Activity_Update(DBConnection, RefDBConnection, drs, EditDataset, TableDBDataset, "EX").ShowDialog();
                     break;
             }
         }

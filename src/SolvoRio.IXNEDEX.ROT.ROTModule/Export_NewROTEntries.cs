@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using SolvoRio.Library_Resources;
 using SolvoRio.IXNEDEX.ROT_GeneralClass;
-using SolvoRio.IXNEDEX.ROT_Component;
-using SolvoRio.IXNEDEX.ROT_DBTableInfo;
 using SolvoRio.IXNEDEX.ROT_TableInfo;
 namespace SolvoRio.IXNEDEX.ROT.ROTModule
 {
@@ -372,7 +370,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                         tmprunno = DBDataset.Tables["Tracking_No"].Rows[0]["Running_No"].ToString();
                         tmprunno = tmprunno.PadLeft(5, '0');
 
-                        tmpsql = "UPDATE Tracking_No SET [Running_No] = [Running_No] + 1 "+
+                        tmpsql = "UPDATE Tracking_No SET Running_No = Running_No + 1 "+
                             "WHERE Type = '" + tmpyear + "' AND BranchID = '" + SqlQuote(BranchID) + "'";
 
                         if (DBConnection.DBExecuteNonQuery(tmpsql))
@@ -383,7 +381,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                     else
                     {//first time generate running no
 
-                        tmpsql = "INSERT INTO Tracking_No (BranchID, Type, [Running_No]) VALUES ('" + SqlQuote(BranchID) + "','" + tmpyear + "', 2)";
+                        tmpsql = "INSERT INTO Tracking_No (BranchID, Type, Running_No) VALUES ('" + SqlQuote(BranchID) + "','" + tmpyear + "', 2)";
 
                         if (DBConnection.DBExecuteNonQuery(tmpsql))
                         {

@@ -2,16 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.Data;
-using DevExpress.XtraLayout;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
-using SolvoRio.Library_DBUtility;
-using SolvoRio.Library_Resources.TableForm;
 using SolvoRio.IXNEDEX.ROT_GeneralClass;
 using SolvoRio.Library_Resources;
 using SolvoRio.IXNEDEX.ROT.Charges_Module;
-using SolvoRio.Transport_DBUtility;
 
 namespace SolvoRio.IXNEDEX.ROT.ROTModule
 {
@@ -106,7 +101,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                    "' AND Tracking_No = '" + EscapeSqlLiteral(ROTContainer_Info.ROT_No) +
                    "' AND Job_No = '" + EscapeSqlLiteral(ROTContainer_Info.Job_No) +
                    "' AND CT_No = '" + EscapeSqlLiteral(dr["CT_No"].ToString().Trim()) +
-                    "' AND Confirmed = 1";
+                    "' AND Confirmed = '1'";
 
             return DBConnect.FetchRecord(szSQL);
         }

@@ -17,7 +17,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         DBMethods TableConnect = new DBMethods();
         Other_DBMethods Other_DBConnection = new Other_DBMethods();
         DataSet dsContainer = new DataSet();
-        DataSet DBDataset = new DataSet();
+        public DataSet DBDataset = new DataSet();
         DataSet TableDBDataset = new DataSet();
 
         Cont_Actual_Status_Im_BaseClass Actual_Import_BaseClass = new Cont_Actual_Status_Im_BaseClass();

@@ -13,7 +13,6 @@ using SolvoRio.Library;
 using SolvoRio.Library_Resources;
 using SolvoRio.Library.DBComponents;
 using SolvoRio.Library.Other_DBComponents;
-using SolvoRio.Common;
 
 using SolvoRio.IXNEDEX.ROT.Charges_Module;
 using SolvoRio.IXNEDEX.ROT_TableInfo;
