@@ -12,12 +12,7 @@ namespace IXNEDEX.ROT.ROTModule.Tests
     {
         private static SCN_Update OpenForm()
         {
-            Login();
-            bool ok = false;
-            SCN_Update form = new SCN_Update(ref ok);
-            Assert.True(ok);
-            form.Show();
-            return form;
+            return OpenFromMenu<SCN_Update>("SCN Update", null);
         }
 
         [Fact]

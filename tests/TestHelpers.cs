@@ -4,7 +4,9 @@ using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using Npgsql;
+using SolvoRio.IXNEDEX.ROT.ROTModule;
 using SolvoRio.Library_Resources;
+using Xunit;
 
 namespace IXNEDEX.ROT.ROTModule.Tests
 {
@@ -17,6 +19,25 @@ namespace IXNEDEX.ROT.ROTModule.Tests
         {
             GlobalParameter.BranchID = Branch;
             GlobalParameter.UserID = "TESTER";
+        }
+
+        // Opens a screen as the user does: the main window's menu, then the child window it opened.
+        public static T OpenFromMenu<T>(string menu, string item) where T : Form
+        {
+            Login();
+            MainForm main = new MainForm();
+            main.Show();
+            foreach (ToolStripMenuItem top in main.MainMenuStrip.Items)
+            {
+                if (top.Text != menu) continue;
+                if (item == null) top.PerformClick();
+                foreach (ToolStripItem sub in top.DropDownItems)
+                {
+                    if (sub.Text == item) sub.PerformClick();
+                }
+            }
+            Assert.NotEmpty(main.MdiChildren);
+            return (T)main.MdiChildren[main.MdiChildren.Length - 1];
         }
 
         public static void Sql(string sql)
