@@ -67,9 +67,11 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
 
         #region "Save"
         // Writes the entity into its row of ds.Tables["PickDeliveryInfo"] (a new row when its TYPE and CODE are not there) and saves the table.
+        // The code is mandatory: an entity without one is not saved.
         public bool SaveROTPickDeliveryInfoRecord(ref DataSet ds, DBMethods DBConnection, Entity_FieldName PickDelivery_Info)
         {
             bool ltrue = false;
+            if (string.IsNullOrEmpty(PickDelivery_Info.Code)) return ltrue;
             if (ds.Tables[TableName] == null && !DBConnection.GetTableRecords(TableName, "SELECT * FROM " + TableName + " WHERE 1 = 0", ref ds)) return ltrue;
 
             DataRow dr;
