@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Windows.Forms;
 using SolvoRio.Library.DBComponents;
 using SolvoRio.Library.Other_DBComponents;
@@ -209,7 +208,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         //the order's containers are export containers (ROTCont_Export)
         ROTContainer_Export_BaseClass ROTContainer_BaseClass = new ROTContainer_Export_BaseClass();
 
-        Appl_MainKey ROTMainKey = new Appl_MainKey();
+        Appl_MainKey ROTMainKey;
         InputFields_NotEmpty InputField_Checking;
 
         string EntryMode = "";
@@ -240,9 +239,6 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         {
             InputField_Validation();
             LoadLookupTable();
-
-            SaveButton.Enabled = (EntryMode != "DELETE");
-            DeleteButton.Enabled = (EntryMode == "DELETE");
 
             if (EntryMode == "NEW")
             {
@@ -367,30 +363,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         #region Input Fields
         private void InitInputVariable()
         {
-            DevExpress.XtraEditors.TextEdit[] EditArray = { txtJobNo, txtExportBooking, txtHaulageBookNo, txtHaulier, txtBillTo, txtDeliveryInst,
-                txtShipper, txtSA, txtCollectCMO, txtSCNNo, txtVesselID, txtVoyageNo, txtDestinationPort, txtCargoDesc1, txtCargoDesc2,
-                txtWeight, txtWUnit, txtMeasurement, txtMUnit, txtContOperator, txtStuffCodeLook, txtStuffName, txtStuffAddress1,
-                txtStuffAddress2, txtStuffAddress3, txtStuffAttention, txtStuffAttention2, txtContact, txtContact2, txtOfficeNo,
-                txtDelivery_AreaCode, txtDelivery_LocationID, txtDepotCodeLook, txtDepotName, txtDepotAddress1, txtDepotAddress2,
-                txtDepotAddress3, txtPortCodeLook, txtPortName, txtPortAddress1, txtPortAddress2, txtPortAddress3, txtPort_AreaCode,
-                txtPort_LocationID, txtSubmitDate, txtETADate, txtRequestDate, txtBerthDate, txtStuffDate, txtDepotDate, txtClosingDate,
-                txtDeliveryType, txtDeliveryTrip, txtSpecialHandling, txt20FtSize, txt40FtSize, txt45FtSize };
-            foreach (DevExpress.XtraEditors.TextEdit EditControl in EditArray)
-            {
-                EditControl.EditValue = null;
-            }
             txtOpenDate.EditValue = DateTime.Now.Date;
             txtTrxType.SelectedIndex = 1;
-            chkSelf.Checked = true;
-            chkPrint_Disc_Port.Checked = false;
-            chkDivert.Checked = false;
-            txtOffLoad.EditValue = false;
-            txtMultiPlace.EditValue = false;
-
-            lUpdateHeader = false;
-            bStuffSave = false;
-            groupContainerInfo.Enabled = false;
-
             txtBookingNo.Text = GetRunningNo();
         }
 
@@ -436,12 +410,6 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         //show the stored order (EDIT / DELETE)
         private void UpdateInputField()
         {
-            if (DBDataset.Tables["ROTHdr_Export"].Rows.Count == 0)
-            {
-                MessageBox.Show("ROT No: " + ROTHeader_Info.ROT_No + " not found!", "Load");
-                return;
-            }
-
             DataRow dr = DBDataset.Tables["ROTHdr_Export"].Rows[0];
             txtExportBooking.Text = GetRowText(dr, "Booking_No");
             txtHaulageBookNo.Text = GetRowText(dr, "Haulage_Book_No");
@@ -449,8 +417,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             chkOthers.Checked = (GetRowText(dr, "Bill_To") != "");
             chkSelf.Checked = !chkOthers.Checked;
             txtBillTo.EditValue = GetRowText(dr, "Bill_To");
-            txtOpenDate.EditValue = GetRowDate(dr, "Open_Date");
-            txtSubmitDate.EditValue = GetRowDate(dr, "Submit_Date");
+            txtOpenDate.EditValue = ROT_Classes.GetEmptyDateTime(dr["Open_Date"]);
+            txtSubmitDate.EditValue = ROT_Classes.GetEmptyDateTime(dr["Submit_Date"]);
             txtDeliveryInst.Text = GetRowText(dr, "Delivery_Inst");
             SetComboValue(txtTrxType, GetRowText(dr, "TRX_TYPE"));
             txtShipper.Text = GetRowText(dr, "Shipper");
@@ -459,7 +427,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             txtSCNNo.Text = GetRowText(dr, "SCN_No");
             txtVesselID.Text = GetRowText(dr, "Vessel_ID");
             txtVoyageNo.Text = GetRowText(dr, "Voyage_No");
-            txtETADate.EditValue = GetRowDate(dr, "ETD_Date");
+            txtETADate.EditValue = ROT_Classes.GetEmptyDateTime(dr["ETD_Date"]);
             chkPrint_Disc_Port.Checked = (GetRowText(dr, "Print_Disc_Port").ToUpper() == "TRUE");
             txtDestinationPort.Text = GetRowText(dr, "Dest_Port");
             txtCargoDesc1.Text = GetRowText(dr, "Cargo_Desc1");
@@ -468,8 +436,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             txtWUnit.Text = GetRowText(dr, "W_Unit");
             txtMeasurement.EditValue = GetRowText(dr, "Measurement");
             txtMUnit.Text = GetRowText(dr, "M_Unit");
-            txtRequestDate.EditValue = GetRowDate(dr, "Require_Date");
-            txtRequestTime.EditValue = GetRowTime(dr, "Require_Time");
+            txtRequestDate.EditValue = ROT_Classes.GetEmptyDateTime(dr["Require_Date"]);
+            txtRequestTime.EditValue = GetRowText(dr, "Require_Time");
 
             if (DBDataset.Tables["ROTHdr_Export_Details"].Rows.Count > 0)
             {
@@ -485,8 +453,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 txtDepotAddress1.Text = GetRowText(dr, "Depot_Address1");
                 txtDepotAddress2.Text = GetRowText(dr, "Depot_Address2");
                 txtDepotAddress3.Text = GetRowText(dr, "Depot_Address3");
-                txtDepotDate.EditValue = GetRowDate(dr, "Depot_Date");
-                txtDepotTime.EditValue = GetRowTime(dr, "Depot_Time");
+                txtDepotDate.EditValue = ROT_Classes.GetEmptyDateTime(dr["Depot_Date"]);
+                txtDepotTime.EditValue = GetRowText(dr, "Depot_Time");
 
                 txtPortCodeLook.EditValue = GetRowText(dr, "Port_Code");
                 txtPortName.Text = GetRowText(dr, "Port_Name");
@@ -495,16 +463,16 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 txtPortAddress3.Text = GetRowText(dr, "Port_Address3");
                 txtPort_AreaCode.EditValue = GetRowText(dr, "Port_AreaCode");
                 txtPort_LocationID.EditValue = GetRowText(dr, "Port_LocationID");
-                txtClosingDate.EditValue = GetRowDate(dr, "Close_Date");
-                txtClosingTime.EditValue = GetRowTime(dr, "Close_Time");
+                txtClosingDate.EditValue = ROT_Classes.GetEmptyDateTime(dr["Close_Date"]);
+                txtClosingTime.EditValue = GetRowText(dr, "Close_Time");
 
                 SetComboValue(txtDeliveryType, GetRowText(dr, "Delivery_Type"));
                 SetComboValue(txtDeliveryTrip, GetRowText(dr, "Delivery_Trip"));
                 SetComboValue(txtSpecialHandling, GetRowText(dr, "Spec_Handling"));
                 txtOffLoad.EditValue = (GetRowText(dr, "Off_Load").ToUpper() == "TRUE");
                 txtContOperator.EditValue = GetRowText(dr, "Cont_Operator");
-                txtBerthDate.EditValue = GetRowDate(dr, "Berthing_Date");
-                txtBerthTime.EditValue = GetRowTime(dr, "Berthing_Time");
+                txtBerthDate.EditValue = ROT_Classes.GetEmptyDateTime(dr["Berthing_Date"]);
+                txtBerthTime.EditValue = GetRowText(dr, "Berthing_Time");
             }
 
             ROTStuffing_Info = ROTStuffing_BaseClass.Init_FieldName();
@@ -516,8 +484,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 txtStuffAddress1.Text = GetRowText(dr, "Address1");
                 txtStuffAddress2.Text = GetRowText(dr, "Address2");
                 txtStuffAddress3.Text = GetRowText(dr, "Address3");
-                txtStuffDate.EditValue = GetRowDate(dr, "Stuff_Date");
-                txtStuffTime.EditValue = GetRowTime(dr, "Stuff_Time");
+                txtStuffDate.EditValue = ROT_Classes.GetEmptyDateTime(dr["Stuff_Date"]);
+                txtStuffTime.EditValue = GetRowText(dr, "Stuff_Time");
                 txtStuffAttention.Text = GetRowText(dr, "Attention_To");
                 txtContact.Text = GetRowText(dr, "Contact_No");
                 txtStuffAttention2.Text = GetRowText(dr, "Attention_To_2");
@@ -543,33 +511,15 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             SetComboValue(SizeControl, GetRowText(dr, "Size_" + Size));
             QtyControl.EditValue = GetRowText(dr, "Ft_" + Size);
             SetComboValue(TypeControl, GetRowText(dr, "Type_" + Size));
-            DateControl.EditValue = GetRowDate(dr, "RQ_Date_" + Size);
-            TimeControl.EditValue = GetRowTime(dr, "RQ_Time_" + Size);
+            DateControl.EditValue = ROT_Classes.GetEmptyDateTime(dr["RQ_Date_" + Size]);
+            TimeControl.EditValue = GetRowText(dr, "RQ_Time_" + Size);
         }
         #endregion
 
         #region Value Conversion
         private static string GetRowText(DataRow dr, string Column_Name)
         {
-            if (!dr.Table.Columns.Contains(Column_Name)) return "";
             return dr[Column_Name].ToString().Trim();
-        }
-
-        //stored date as editor value; blank or default date gives null
-        private static object GetRowDate(DataRow dr, string Column_Name)
-        {
-            if (GetRowText(dr, Column_Name) == "") return null;
-            DateTime dtValue = Convert.ToDateTime(dr[Column_Name]);
-            if (dtValue <= GlobalParameter.DefaultDate) return null;
-            return dtValue;
-        }
-
-        //stored time text ("08:00 AM") as editor value
-        private static object GetRowTime(DataRow dr, string Column_Name)
-        {
-            DateTime dtValue;
-            if (DateTime.TryParse(GetRowText(dr, Column_Name), CultureInfo.InvariantCulture, DateTimeStyles.None, out dtValue)) return dtValue;
-            return null;
         }
 
         //select the combo item whose code (text before '-') is Code
