@@ -105,6 +105,7 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             Assert.Equal("EX PORT", details["Port_Name"]);
             Assert.Equal("EXA1", details["Port_AreaCode"]);
             Assert.Equal(Closing, details["Close_Date"]);
+            Assert.Equal(new DateTime(1900, 1, 1), details["Berthing_Date"]);
             DataTable stuffing = Query("SELECT * FROM ROT_Stuffing WHERE BranchID = 'TB' AND Job_No = 'EXJ1'");
             Assert.Single(stuffing.Rows);
             Assert.Equal(1, stuffing.Rows[0]["Stuff_Counter"]);

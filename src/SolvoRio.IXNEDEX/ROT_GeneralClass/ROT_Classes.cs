@@ -6,13 +6,14 @@ namespace SolvoRio.IXNEDEX.ROT_GeneralClass
 {
     public static class ROT_Classes
     {
-        // An editor's value (DateTime, "dd/MM/yyyy" text or blank) as the date to store; blank gives GlobalParameter.DefaultDate.
+        // An editor's value (DateTime, "dd/MM/yyyy" text or blank) as the date to store; blank (or an empty DateEdit's
+        // DateTime.MinValue) gives GlobalParameter.DefaultDate.
         public static DateTime GetDateTime(object oValue, bool lDateOnly)
         {
             DateTime dtValue = GlobalParameter.DefaultDate;
             if (oValue is DateTime)
             {
-                dtValue = (DateTime)oValue;
+                if ((DateTime)oValue != DateTime.MinValue) dtValue = (DateTime)oValue;
             }
             else if (oValue != null && oValue != DBNull.Value && oValue.ToString().Trim() != "")
             {
