@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Npgsql;
 using SolvoRio.IXNEDEX.ROT.ROTModule;
@@ -101,6 +102,34 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             try { act(); }
             finally { timer.Stop(); timer.Dispose(); }
             return shown;
+        }
+
+        // Runs open; when it shows a T (a dialog), runs act on it inside the dialog's loop, then closes it if act did not.
+        public static void Dialog<T>(Action open, Action<T> act) where T : Form
+        {
+            Exception failure = null;
+            bool seen = false;
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    T dialog = f as T;
+                    if (dialog == null || !dialog.Visible) continue;
+                    timer.Stop();
+                    seen = true;
+                    try { act(dialog); }
+                    catch (Exception ex) { failure = ex; }
+                    if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
+                    break;
+                }
+            };
+            timer.Start();
+            try { open(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
+            Assert.True(seen, typeof(T).Name + " was not shown");
         }
 
         private static string BoxText(Form box)

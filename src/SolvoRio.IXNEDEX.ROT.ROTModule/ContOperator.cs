@@ -13,7 +13,6 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         public List<string> mReturnValue = new List<string>();
         DBMethods RefDBConnection = new DBMethods();
         InputFields_NotEmpty InputField_Checking;
-        private bool DataEntry = false;
         #endregion
 
         public ContOperator(bool bDataEntry, ref bool ltrue)
@@ -26,7 +25,6 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 return;
             }
 
-            DataEntry = bDataEntry;
             InitializeComponent();
         }
 
@@ -46,32 +44,17 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             string Code = txtCode.Text.Trim().ToUpper();
             string Name = txtName.Text.Trim();
 
-            if (RefDBConnection.FetchRecord("SELECT COUNT(CODE) FROM ContOperator WHERE CODE = '" + SqlQuote(Code) + "'"))
-            {
-                MessageBox.Show("Code: " + Code + " already exist!", "Container Operator");
-                txtCode.Focus();
-                return;
-            }
             if (!RefDBConnection.DBExecuteNonQuery("INSERT INTO ContOperator (CODE, NAME) VALUES ('" + SqlQuote(Code) + "', '" + SqlQuote(Name) + "')"))
             {
                 MessageBox.Show(RefDBConnection.errMsg, "Container Operator");
                 return;
             }
 
-            if (DataEntry)
-            {
-                mReturnValue.Add(Code);
-                mReturnValue.Add(Name);
+            mReturnValue.Add(Code);
+            mReturnValue.Add(Name);
 
-                this.DialogResult = DialogResult.OK;
-                this.Close();
-            }
-            else
-            {
-                MessageBox.Show("Record saved!", "Container Operator");
-                txtCode.Text = "";
-                txtName.Text = "";
-            }
+            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)

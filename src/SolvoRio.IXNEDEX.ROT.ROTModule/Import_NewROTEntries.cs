@@ -237,7 +237,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             }
         }
 
-        //header, then a ROTCont row for each ticked container not yet in the order; unticked ones leave the order
+        //header, then a ROTCont row for each ticked container not yet in the order
         private bool SaveRecord()
         {
             UpdateFieldName_ROTHeader();
@@ -245,7 +245,6 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             if (!DBDataset.Tables.Contains("JCONTAINE")) return true;
 
             List<string> Taken_List = new List<string>();
-            List<string> Released_List = new List<string>();
             foreach (DataRow drCont in DBDataset.Tables["JCONTAINE"].Rows)
             {
                 string CT_No = drCont["CT_NO"].ToString().Trim();
@@ -270,17 +269,11 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                     DBDataset.Tables["ROTCont"].Rows.Add(dr);
                     Taken_List.Add(CT_No);
                 }
-                else if (!bSelect && dr != null)
-                {
-                    dr.Delete();
-                    Released_List.Add(CT_No);
-                }
             }
 
             if (!ROTContainer_BaseClass.UpdateROTContainerRecord(ref DBDataset, DBConnection)) return false;
 
             foreach (string CT_No in Taken_List) UpdateJContaineTable(ROTHeader_Info.Job_No, CT_No, "1");
-            foreach (string CT_No in Released_List) UpdateJContaineTable(ROTHeader_Info.Job_No, CT_No, "0");
             return true;
         }
 
