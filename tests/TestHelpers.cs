@@ -4,6 +4,7 @@ using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using Npgsql;
+using DevExpress.XtraGrid.Views.Base;
 using SolvoRio.IXNEDEX.ROT.ROTModule;
 using SolvoRio.Library_Resources;
 using Xunit;
@@ -22,9 +23,10 @@ namespace IXNEDEX.ROT.ROTModule.Tests
         }
 
         // Opens a screen as the user does: the main window's menu, then the child window it opened.
-        public static T OpenFromMenu<T>(string menu, string item) where T : Form
+        public static T OpenFromMenu<T>(string menu, string item, string branch = Branch) where T : Form
         {
             Login();
+            GlobalParameter.BranchID = branch;
             MainForm main = new MainForm();
             main.Show();
             foreach (ToolStripMenuItem top in main.MainMenuStrip.Items)
@@ -101,6 +103,24 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             try { act(); }
             finally { timer.Stop(); timer.Dispose(); }
             return shown;
+        }
+
+        // What a grid view shows once drawn: the column captions, then each row's cells, each line joined by " | ".
+        public static string[] Shown(BaseView view)
+        {
+            Application.DoEvents();
+            DataGridView grid = Get<DataGridView>(view, "Grid");
+            string[] lines = new string[grid.Rows.Count + 1];
+            for (int row = -1; row < grid.Rows.Count; row++)
+            {
+                string[] cells = new string[grid.Columns.Count];
+                for (int col = 0; col < cells.Length; col++)
+                {
+                    cells[col] = row < 0 ? grid.Columns[col].HeaderText : Convert.ToString(grid.Rows[row].Cells[col].Value);
+                }
+                lines[row + 1] = string.Join(" | ", cells);
+            }
+            return lines;
         }
 
         private static string BoxText(Form box)
