@@ -123,6 +123,19 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             return lines;
         }
 
+        // Clicks, as a user does, the cell under the caption in row rowHandle of a grid view (a tick column toggles).
+        public static void ClickCell(BaseView view, int rowHandle, string caption)
+        {
+            Application.DoEvents();
+            DataGridView grid = Get<DataGridView>(view, "Grid");
+            foreach (DataGridViewColumn column in grid.Columns)
+            {
+                if (column.HeaderText != caption) continue;
+                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(grid, new object[] { new DataGridViewCellEventArgs(column.Index, rowHandle) });
+            }
+        }
+
         private static string BoxText(Form box)
         {
             return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
