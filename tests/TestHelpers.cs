@@ -103,6 +103,27 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             return shown;
         }
 
+        // Runs act; when it opens a dialog of type T, runs with on that dialog (once), inside the dialog's loop.
+        public static void OnDialog<T>(Action act, Action<T> with) where T : Form
+        {
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                T dialog = null;
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible) dialog = (T)f;
+                }
+                if (dialog == null) return;
+                timer.Stop();
+                with(dialog);
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+
         private static string BoxText(Form box)
         {
             return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
