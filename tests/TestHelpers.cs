@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Npgsql;
 using SolvoRio.IXNEDEX.ROT.ROTModule;
@@ -103,9 +104,11 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             return shown;
         }
 
-        // Runs act; when it opens a dialog of type T, runs with on that dialog (once), inside the dialog's loop.
+        // Runs act; when it opens a dialog of type T, runs with on that dialog (once), inside the dialog's loop; a failure in with closes the dialog and is rethrown.
         public static void OnDialog<T>(Action act, Action<T> with) where T : Form
         {
+            Exception failure = null;
+            bool opened = false;
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += delegate
@@ -117,11 +120,15 @@ namespace IXNEDEX.ROT.ROTModule.Tests
                 }
                 if (dialog == null) return;
                 timer.Stop();
-                with(dialog);
+                opened = true;
+                try { with(dialog); }
+                catch (Exception ex) { failure = ex; dialog.Close(); }
             };
             timer.Start();
             try { act(); }
             finally { timer.Stop(); timer.Dispose(); }
+            if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
+            Assert.True(opened, typeof(T).Name + " did not open");
         }
 
         private static string BoxText(Form box)
