@@ -20,7 +20,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
         #region Global Variables & Object
 
-        public static DataSet DBDataset = new System.Data.DataSet();
+        public DataSet DBDataset = new System.Data.DataSet();
         public static DataSet TableDBDataset = new System.Data.DataSet();
 
         Library.DBComponents.DBMethods DBConnection = new SolvoRio.Library.DBComponents.DBMethods();
@@ -279,6 +279,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             DataRow dr = DetailView.GetDataRow(DetailView.FocusedRowHandle);
             DataRow drs = gridView1.GetDataRow(DetailView.SourceRowHandle);
             EditDataset.Tables[Table_Container].ImportRow(dr);
+            EditDataset.Tables[Table_Header].ImportRow(drs);
 
             switch (EntryMode)
             {
