@@ -119,6 +119,12 @@ namespace DevExpress.XtraEditors
             set { SetEditValue(ParseText(value ?? ""), true); }
         }
 
+        // A disabled editor cannot hold the focus, so it is never validated (Mono validates every child when a form closes).
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (Enabled) base.OnValidating(e);
+        }
+
         #region - Value and text
 
         internal void SetEditValue(object value, bool show)

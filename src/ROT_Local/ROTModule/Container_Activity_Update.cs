@@ -746,7 +746,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
         private bool UpdateCompleteContainer()
         {
-            string strSQL = "UPDATE ROTCont SET Completed = '1' WHERE ROT_No = '" + SqlValue(this.txtTrackingNo.Text) +
+            string strSQL = "UPDATE " + (mType == "IM" ? "ROTCont" : "ROTCont_Export") + " SET Completed = '1' WHERE ROT_No = '" + SqlValue(this.txtTrackingNo.Text) +
             "' AND JOB_NO = '" + SqlValue(this.txtJobNo.Text) + "' AND CT_NO = '" + SqlValue(this.txtContainerNo.Text) + "'";
             return DBConnect.DBExecuteNonQuery(strSQL);
         }
