@@ -78,12 +78,40 @@ namespace IXNEDEX.ROT.ROTModule.Tests
         }
 
         [Fact]
-        public void Update_with_no_order_ticked_is_refused()
+        public void No_order_ticked_or_a_blank_date_updates_nothing()
         {
             foreach (string item in new string[] { "Closing", "Containerization" })
             {
                 Stat_Update_List list = OpenFromMenu<Stat_Update_List>("Status Update", item);
                 Assert.Equal("Update Status: Please select at least 1 record!", Answer(DialogResult.OK, delegate { Click(list, "btnUpdate"); }));
+                list.Close();
+            }
+            ExportOrder("JHB1", "THB1", "CHB1");
+            Stat_Update_List closing = OpenFromMenu<Stat_Update_List>("Status Update", "Closing");
+            Tick(closing, "JHB1");
+            OnDialog<Update_Header_Status>(delegate { Click(closing, "btnUpdate"); }, delegate (Update_Header_Status dialog)
+            {
+                Get<DateEdit>(dialog, "txtDate").EditValue = null;
+                Assert.Equal("Update Closing Date: Date is blank!", Answer(DialogResult.OK, delegate { Click(dialog, "btnOK"); }));
+                Click(dialog, "btnCancel");
+            });
+            Assert.Empty(Query("SELECT * FROM ROTHdr_Export_Details WHERE Job_No = 'JHB1'").Rows);
+            closing.Close();
+        }
+
+        [Fact]
+        public void Departure_Checking_and_Vessel_list_the_import_orders_without_Update()
+        {
+            Sql("INSERT INTO ROTHdr_Import (BranchID, Job_No, ROT_No, Haulier, Open_Date) VALUES ('TB', 'JLS1', 'TLS1', '', '2026-02-01'), ('XB', 'JLS2', 'TLS2', '', '2026-02-01')");
+            Sql("INSERT INTO ROTCont (BranchID, Job_No, ROT_No, CT_No) VALUES ('TB', 'JLS1', 'TLS1', 'CLS1')");
+            foreach (string item in new string[] { "Departure", "Checking", "Vessel" })
+            {
+                Stat_Update_List list = OpenFromMenu<Stat_Update_List>("Status Update", item);
+                Assert.Equal("Update Status", list.Text);
+                Assert.False(Get<SimpleButton>(list, "btnUpdate").Visible);
+                Assert.False(Get<GridView>(list, "gridView1").Columns["SELECT"].Visible);
+                Assert.Equal("CLS1", Focus(list, "JLS1"));
+                Assert.Empty(((DataTable)Get<GridControl>(list, "gridListing").DataSource).Select("JOB_NO = 'JLS2'"));
                 list.Close();
             }
         }

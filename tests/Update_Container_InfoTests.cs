@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using SolvoRio.IXNEDEX.ROT.ROTModule;
 using Xunit;
@@ -72,6 +73,25 @@ namespace IXNEDEX.ROT.ROTModule.Tests
                 Assert.Single(Query("SELECT * FROM ROTCont_Export WHERE Job_No = 'JUC1'").Rows);
                 Click(form, "btnExit");
             });
+        }
+
+        [Fact]
+        public void None_ticked_a_refused_delete_and_a_blank_container_no_change_nothing()
+        {
+            Stat_Update_ListTests.ExportOrder("JUC2", "TUC2", "CUC2");
+            OpenForOrder("JUC2", delegate (Update_Container_Info form)
+            {
+                Assert.Equal("Delete Container: Please select 1 record!", Answer(DialogResult.OK, delegate { Click(form, "btnEdit"); }));
+                Assert.Equal("Delete Container: Please select at least 1 record!", Answer(DialogResult.OK, delegate { Click(form, "btnDelete"); }));
+                Tick(form, "CUC2");
+                Assert.Equal("Delete: Confirm delete selected record(s)?", Answer(DialogResult.No, delegate { Click(form, "btnDelete"); }));
+                Click(form, "btnNew");
+                Assert.Null(Answer(DialogResult.OK, delegate { Click(form, "btnSave"); }));
+                ErrorProvider mark = Get<ErrorProvider>(Get<DXValidationProvider>(form, "dxValidation"), "errorProvider");
+                Assert.Equal("This value cannot blank!", mark.GetError(Get<TextEdit>(form, "txtContainerNo")));
+                Click(form, "btnExit");
+            });
+            Assert.Single(Query("SELECT * FROM ROTCont_Export WHERE Job_No = 'JUC2'").Rows);
         }
     }
 }
