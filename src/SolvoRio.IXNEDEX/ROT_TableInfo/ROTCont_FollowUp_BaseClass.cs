@@ -51,14 +51,11 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         public bool SaveROTCont_FollowUpRecord(ref DataSet ds, DBMethods DBConnection, Entity_FieldName FollowUp_Info)
         {
             bool ltrue = false;
-            if (ds.Tables[TableName] == null && !DBConnection.GetTableRecords(TableName, "SELECT * FROM " + TableName + " WHERE 1 = 0", ref ds)) return ltrue;
-
-            DataRow dr;
-            DataRow[] drs = ds.Tables[TableName].Select("BranchID = '" + SqlText(GlobalParameter.BranchID) + "' AND Rot_No = '" + SqlText(FollowUp_Info.Rot_No) + "' AND Job_No = '" + SqlText(FollowUp_Info.Job_No) + "' AND CT_No = '" + SqlText(FollowUp_Info.CT_No) + "' AND Type = '" + SqlText(FollowUp_Info.Type) + "' AND COUNTER = " + FollowUp_Info.Act_Counter.ToString());
-            bool bNew = drs.Length == 0;
+            bool bNew;
+            DataRow dr = DBConnection.GetTableRow(ref ds, TableName, "BranchID = '" + DBMethods.SqlText(GlobalParameter.BranchID) + "' AND Rot_No = '" + DBMethods.SqlText(FollowUp_Info.Rot_No) + "' AND Job_No = '" + DBMethods.SqlText(FollowUp_Info.Job_No) + "' AND CT_No = '" + DBMethods.SqlText(FollowUp_Info.CT_No) + "' AND Type = '" + DBMethods.SqlText(FollowUp_Info.Type) + "' AND COUNTER = " + FollowUp_Info.Act_Counter.ToString(), out bNew);
+            if (dr == null) return ltrue;
             if (bNew)
             {
-                dr = ds.Tables[TableName].NewRow();
                 dr["BranchID"] = GlobalParameter.BranchID;
                 dr["Rot_No"] = FollowUp_Info.Rot_No;
                 dr["Job_No"] = FollowUp_Info.Job_No;
@@ -66,10 +63,6 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
                 dr["Type"] = FollowUp_Info.Type;
                 dr["COUNTER"] = FollowUp_Info.Act_Counter;
                 dr["Created_Date"] = DateTime.Now;
-            }
-            else
-            {
-                dr = drs[0];
             }
 
             dr["Status"] = FollowUp_Info.Status;
@@ -89,9 +82,5 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         }
         #endregion
 
-        private static string SqlText(string Value)
-        {
-            return (Value == null) ? "" : Value.Replace("'", "''");
-        }
     }
 }

@@ -82,24 +82,17 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         public bool SaveROTContainerRecord(ref DataSet ds, DBMethods DBConnection, Entity_FieldName ROTCont_Info)
         {
             bool ltrue = false;
-            if (ds.Tables[TableName] == null && !DBConnection.GetTableRecords(TableName, "SELECT * FROM " + TableName + " WHERE 1 = 0", ref ds)) return ltrue;
-
-            DataRow dr;
-            DataRow[] drs = ds.Tables[TableName].Select("BranchID = '" + SqlText(GlobalParameter.BranchID) + "' AND ROT_No = '" + SqlText(ROTCont_Info.ROT_No) + "' AND Job_No = '" + SqlText(ROTCont_Info.Job_No) + "' AND CT_No = '" + SqlText(ROTCont_Info.CT_No) + "'");
-            bool bNew = drs.Length == 0;
+            bool bNew;
+            DataRow dr = DBConnection.GetTableRow(ref ds, TableName, "BranchID = '" + DBMethods.SqlText(GlobalParameter.BranchID) + "' AND ROT_No = '" + DBMethods.SqlText(ROTCont_Info.ROT_No) + "' AND Job_No = '" + DBMethods.SqlText(ROTCont_Info.Job_No) + "' AND CT_No = '" + DBMethods.SqlText(ROTCont_Info.CT_No) + "'", out bNew);
+            if (dr == null) return ltrue;
             if (bNew)
             {
-                dr = ds.Tables[TableName].NewRow();
                 dr["BranchID"] = GlobalParameter.BranchID;
                 dr["ROT_No"] = ROTCont_Info.ROT_No;
                 dr["Job_No"] = ROTCont_Info.Job_No;
                 dr["CT_No"] = ROTCont_Info.CT_No;
                 dr["Completed"] = false;
                 dr["Created_Date"] = DateTime.Now;
-            }
-            else
-            {
-                dr = drs[0];
             }
 
             dr["Type"] = ROTCont_Info.Type;
@@ -131,9 +124,5 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         }
         #endregion
 
-        private static string SqlText(string Value)
-        {
-            return (Value == null) ? "" : Value.Replace("'", "''");
-        }
     }
 }

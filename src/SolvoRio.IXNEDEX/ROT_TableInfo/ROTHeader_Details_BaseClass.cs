@@ -111,21 +111,14 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         public bool SaveROTHeaderRecord(ref DataSet ds, DBMethods DBConnection, Entity_FieldName Details_Info)
         {
             bool ltrue = false;
-            if (ds.Tables[TableName] == null && !DBConnection.GetTableRecords(TableName, "SELECT * FROM " + TableName + " WHERE 1 = 0", ref ds)) return ltrue;
-
-            DataRow dr;
-            DataRow[] drs = ds.Tables[TableName].Select("BranchID = '" + SqlText(GlobalParameter.BranchID) + "' AND ROT_No = '" + SqlText(Details_Info.ROT_No) + "' AND Job_No = '" + SqlText(Details_Info.Job_No) + "'");
-            bool bNew = drs.Length == 0;
+            bool bNew;
+            DataRow dr = DBConnection.GetTableRow(ref ds, TableName, "BranchID = '" + DBMethods.SqlText(GlobalParameter.BranchID) + "' AND ROT_No = '" + DBMethods.SqlText(Details_Info.ROT_No) + "' AND Job_No = '" + DBMethods.SqlText(Details_Info.Job_No) + "'", out bNew);
+            if (dr == null) return ltrue;
             if (bNew)
             {
-                dr = ds.Tables[TableName].NewRow();
                 dr["BranchID"] = GlobalParameter.BranchID;
                 dr["ROT_No"] = Details_Info.ROT_No;
                 dr["Job_No"] = Details_Info.Job_No;
-            }
-            else
-            {
-                dr = drs[0];
             }
 
             dr["Size_20"] = Details_Info.Size_20;
@@ -182,9 +175,5 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         }
         #endregion
 
-        private static string SqlText(string Value)
-        {
-            return (Value == null) ? "" : Value.Replace("'", "''");
-        }
     }
 }

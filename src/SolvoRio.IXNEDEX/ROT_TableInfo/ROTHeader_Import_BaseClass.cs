@@ -47,22 +47,15 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         public bool SaveROTHeaderRecord(ref DataSet ds, DBMethods DBConnection, Entity_FieldName ROTHeader_Info)
         {
             bool ltrue = false;
-            if (ds.Tables[TableName] == null && !DBConnection.GetTableRecords(TableName, "SELECT * FROM " + TableName + " WHERE 1 = 0", ref ds)) return ltrue;
-
-            DataRow dr;
-            DataRow[] drs = ds.Tables[TableName].Select("BranchID = '" + SqlText(GlobalParameter.BranchID) + "' AND ROT_No = '" + SqlText(ROTHeader_Info.ROT_No) + "' AND Job_No = '" + SqlText(ROTHeader_Info.Job_No) + "'");
-            bool bNew = drs.Length == 0;
+            bool bNew;
+            DataRow dr = DBConnection.GetTableRow(ref ds, TableName, "BranchID = '" + DBMethods.SqlText(GlobalParameter.BranchID) + "' AND ROT_No = '" + DBMethods.SqlText(ROTHeader_Info.ROT_No) + "' AND Job_No = '" + DBMethods.SqlText(ROTHeader_Info.Job_No) + "'", out bNew);
+            if (dr == null) return ltrue;
             if (bNew)
             {
-                dr = ds.Tables[TableName].NewRow();
                 dr["BranchID"] = GlobalParameter.BranchID;
                 dr["ROT_No"] = ROTHeader_Info.ROT_No;
                 dr["Job_No"] = ROTHeader_Info.Job_No;
                 dr["Created_Date"] = DateTime.Now;
-            }
-            else
-            {
-                dr = drs[0];
             }
 
             dr["Haulage_Book_No"] = ROTHeader_Info.Haulage_Book_No;
@@ -89,9 +82,5 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         }
         #endregion
 
-        private static string SqlText(string Value)
-        {
-            return (Value == null) ? "" : Value.Replace("'", "''");
-        }
     }
 }

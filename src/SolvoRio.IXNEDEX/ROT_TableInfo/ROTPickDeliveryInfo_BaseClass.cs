@@ -72,20 +72,13 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         {
             bool ltrue = false;
             if (string.IsNullOrEmpty(PickDelivery_Info.Code)) return ltrue;
-            if (ds.Tables[TableName] == null && !DBConnection.GetTableRecords(TableName, "SELECT * FROM " + TableName + " WHERE 1 = 0", ref ds)) return ltrue;
-
-            DataRow dr;
-            DataRow[] drs = ds.Tables[TableName].Select("TYPE = '" + SqlText(PickDelivery_Info.Type) + "' AND CODE = '" + SqlText(PickDelivery_Info.Code) + "'");
-            bool bNew = drs.Length == 0;
+            bool bNew;
+            DataRow dr = DBConnection.GetTableRow(ref ds, TableName, "TYPE = '" + DBMethods.SqlText(PickDelivery_Info.Type) + "' AND CODE = '" + DBMethods.SqlText(PickDelivery_Info.Code) + "'", out bNew);
+            if (dr == null) return ltrue;
             if (bNew)
             {
-                dr = ds.Tables[TableName].NewRow();
                 dr["TYPE"] = PickDelivery_Info.Type;
                 dr["CODE"] = PickDelivery_Info.Code;
-            }
-            else
-            {
-                dr = drs[0];
             }
 
             dr["NAME"] = PickDelivery_Info.Name;
@@ -113,9 +106,5 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         }
         #endregion
 
-        private static string SqlText(string Value)
-        {
-            return (Value == null) ? "" : Value.Replace("'", "''");
-        }
     }
 }

@@ -88,24 +88,17 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         public bool SaveROTRoutingRecord(ref DataSet ds, DBMethods DBConnection, Entity_FieldName Routing_Info)
         {
             bool ltrue = false;
-            if (ds.Tables[TableName] == null && !DBConnection.GetTableRecords(TableName, "SELECT * FROM " + TableName + " WHERE 1 = 0", ref ds)) return ltrue;
-
-            DataRow dr;
-            DataRow[] drs = ds.Tables[TableName].Select("BranchID = '" + SqlText(GlobalParameter.BranchID) + "' AND ROT_No = '" + SqlText(Routing_Info.ROT_No) + "' AND Job_No = '" + SqlText(Routing_Info.Job_No) + "' AND CT_No = '" + SqlText(Routing_Info.CT_No) + "' AND Delivery_Code = '" + SqlText(Routing_Info.Delivery_Code) + "'");
-            bool bNew = drs.Length == 0;
+            bool bNew;
+            DataRow dr = DBConnection.GetTableRow(ref ds, TableName, "BranchID = '" + DBMethods.SqlText(GlobalParameter.BranchID) + "' AND ROT_No = '" + DBMethods.SqlText(Routing_Info.ROT_No) + "' AND Job_No = '" + DBMethods.SqlText(Routing_Info.Job_No) + "' AND CT_No = '" + DBMethods.SqlText(Routing_Info.CT_No) + "' AND Delivery_Code = '" + DBMethods.SqlText(Routing_Info.Delivery_Code) + "'", out bNew);
+            if (dr == null) return ltrue;
             if (bNew)
             {
-                dr = ds.Tables[TableName].NewRow();
                 dr["BranchID"] = GlobalParameter.BranchID;
                 dr["ROT_No"] = Routing_Info.ROT_No;
                 dr["Job_No"] = Routing_Info.Job_No;
                 dr["CT_No"] = Routing_Info.CT_No;
                 dr["Delivery_Code"] = Routing_Info.Delivery_Code;
                 dr["Created_Date"] = DateTime.Now;
-            }
-            else
-            {
-                dr = drs[0];
             }
 
             dr["Delivery_Name"] = Routing_Info.Delivery_Name;
@@ -138,9 +131,5 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         }
         #endregion
 
-        private static string SqlText(string Value)
-        {
-            return (Value == null) ? "" : Value.Replace("'", "''");
-        }
     }
 }

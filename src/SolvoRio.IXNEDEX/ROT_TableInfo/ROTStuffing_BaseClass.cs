@@ -61,23 +61,16 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         public bool SaveROTStuffingRecord(ref DataSet ds, DBMethods DBConnection, Entity_FieldName Stuffing_Info)
         {
             bool ltrue = false;
-            if (ds.Tables[TableName] == null && !DBConnection.GetTableRecords(TableName, "SELECT * FROM " + TableName + " WHERE 1 = 0", ref ds)) return ltrue;
-
-            DataRow dr;
-            DataRow[] drs = ds.Tables[TableName].Select("BranchID = '" + SqlText(GlobalParameter.BranchID) + "' AND Rot_No = '" + SqlText(Stuffing_Info.ROT_No) + "' AND Job_No = '" + SqlText(Stuffing_Info.Job_No) + "' AND Stuff_Counter = " + Stuffing_Info.Stuff_Counter.ToString());
-            bool bNew = drs.Length == 0;
+            bool bNew;
+            DataRow dr = DBConnection.GetTableRow(ref ds, TableName, "BranchID = '" + DBMethods.SqlText(GlobalParameter.BranchID) + "' AND Rot_No = '" + DBMethods.SqlText(Stuffing_Info.ROT_No) + "' AND Job_No = '" + DBMethods.SqlText(Stuffing_Info.Job_No) + "' AND Stuff_Counter = " + Stuffing_Info.Stuff_Counter.ToString(), out bNew);
+            if (dr == null) return ltrue;
             if (bNew)
             {
-                dr = ds.Tables[TableName].NewRow();
                 dr["BranchID"] = GlobalParameter.BranchID;
                 dr["Rot_No"] = Stuffing_Info.ROT_No;
                 dr["Job_No"] = Stuffing_Info.Job_No;
                 dr["Stuff_Counter"] = Stuffing_Info.Stuff_Counter;
                 dr["Created_Date"] = DateTime.Now;
-            }
-            else
-            {
-                dr = drs[0];
             }
 
             dr["Code"] = Stuffing_Info.Code;
@@ -110,9 +103,5 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         }
         #endregion
 
-        private static string SqlText(string Value)
-        {
-            return (Value == null) ? "" : Value.Replace("'", "''");
-        }
     }
 }

@@ -36,21 +36,14 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         {
             bool ltrue = false;
             if (SCN_Info.SCN_No == null || SCN_Info.SCN_No.Trim() == "") return true;
-            if (ds.Tables["SCN_Update"] == null && !DBConnection.GetTableRecords("SCN_Update", "SELECT * FROM SCN_Update WHERE 1 = 0", ref ds)) return ltrue;
-
-            DataRow dr;
-            DataRow[] drs = ds.Tables["SCN_Update"].Select("BranchID = '" + GlobalParameter.BranchID.Replace("'", "''") + "' AND SCN_No = '" + SCN_Info.SCN_No.Replace("'", "''") + "'");
-            bool bNew = drs.Length == 0;
+            bool bNew;
+            DataRow dr = DBConnection.GetTableRow(ref ds, "SCN_Update", "BranchID = '" + DBMethods.SqlText(GlobalParameter.BranchID) + "' AND SCN_No = '" + DBMethods.SqlText(SCN_Info.SCN_No) + "'", out bNew);
+            if (dr == null) return ltrue;
             if (bNew)
             {
-                dr = ds.Tables["SCN_Update"].NewRow();
                 dr["BranchID"] = GlobalParameter.BranchID;
                 dr["SCN_No"] = SCN_Info.SCN_No;
                 dr["Created_Date"] = DateTime.Now;
-            }
-            else
-            {
-                dr = drs[0];
             }
 
             dr["Berth_Date"] = SCN_Info.Berth_Date;

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using SolvoRio.Library.DBComponents;
 using SolvoRio.Library.Other_DBComponents;
 using SolvoRio.Library_Resources;
 
@@ -14,27 +15,23 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         public static bool UpdateTaskActivities(Other_DBMethods Other_DBConnection, string sActivity, string sJob_No)
         {
             bool ltrue = false;
-            string strWhere = " WHERE BRANCH = '" + SqlText(GlobalParameter.BranchID) + "' AND JOB_NO = '" + SqlText(sJob_No) + "' AND ACTIVITY = '" + SqlText(sActivity) + "'";
+            string strWhere = " WHERE BRANCH = '" + DBMethods.SqlText(GlobalParameter.BranchID) + "' AND JOB_NO = '" + DBMethods.SqlText(sJob_No) + "' AND ACTIVITY = '" + DBMethods.SqlText(sActivity) + "'";
             string strNow = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);
             string strSQL;
 
             if (Other_DBConnection.FetchRecord("SELECT COUNT(JOB_NO) FROM " + TableName + strWhere))
             {
-                strSQL = "UPDATE " + TableName + " SET COMPLETED = '1', COMPLETED_DATE = '" + strNow + "', BY_USER = '" + SqlText(GlobalParameter.UserID) + "'" + strWhere;
+                strSQL = "UPDATE " + TableName + " SET COMPLETED = '1', COMPLETED_DATE = '" + strNow + "', BY_USER = '" + DBMethods.SqlText(GlobalParameter.UserID) + "'" + strWhere;
             }
             else
             {
                 strSQL = "INSERT INTO " + TableName + " (BRANCH, JOB_NO, ACTIVITY, COMPLETED, COMPLETED_DATE, BY_USER) VALUES ('" +
-                         SqlText(GlobalParameter.BranchID) + "', '" + SqlText(sJob_No) + "', '" + SqlText(sActivity) + "', '1', '" + strNow + "', '" + SqlText(GlobalParameter.UserID) + "')";
+                         DBMethods.SqlText(GlobalParameter.BranchID) + "', '" + DBMethods.SqlText(sJob_No) + "', '" + DBMethods.SqlText(sActivity) + "', '1', '" + strNow + "', '" + DBMethods.SqlText(GlobalParameter.UserID) + "')";
             }
 
             ltrue = Other_DBConnection.DBExecuteNonQuery(strSQL);
             return ltrue;
         }
 
-        private static string SqlText(string Value)
-        {
-            return (Value == null) ? "" : Value.Replace("'", "''");
-        }
     }
 }

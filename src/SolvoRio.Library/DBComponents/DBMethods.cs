@@ -65,6 +65,26 @@ namespace SolvoRio.Library.DBComponents
             return ltrue;
         }
 
+        // The row of ds.Tables[sTableName] that sFilter selects, else a new row of that table, not yet added (bNew true);
+        // the table's columns are read first when ds lacks it. Null when they cannot be read.
+        public DataRow GetTableRow(ref DataSet ds, string sTableName, string sFilter, out bool bNew)
+        {
+            bNew = true;
+            if (ds.Tables[sTableName] == null && !GetTableRecords(sTableName, "SELECT * FROM " + sTableName + " WHERE 1 = 0", ref ds))
+            {
+                return null;
+            }
+            DataRow[] drs = ds.Tables[sTableName].Select(sFilter);
+            bNew = drs.Length == 0;
+            return bNew ? ds.Tables[sTableName].NewRow() : drs[0];
+        }
+
+        // A value as the text of a quoted SQL literal or DataTable filter.
+        public static string SqlText(string sValue)
+        {
+            return (sValue == null) ? "" : sValue.Replace("'", "''");
+        }
+
         public bool FetchRecord(string sSelectString)
         {
             DataSet ds = new DataSet();

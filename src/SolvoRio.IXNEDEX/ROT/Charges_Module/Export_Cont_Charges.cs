@@ -12,7 +12,7 @@ namespace SolvoRio.IXNEDEX.ROT.Charges_Module
         public General_Class.Entity_FieldName Get_Charges_Details(DBMethods DBConnection, DBMethods RefDBConnection, ROTContainer_Export_BaseClass.Entity_FieldName ROTCont_Info, ref string sHaulier)
         {
             DataSet dsRecord = new DataSet();
-            string strKey = " WHERE BranchID = '" + SqlText(GlobalParameter.BranchID) + "' AND Job_No = '" + SqlText(ROTCont_Info.Job_No) + "' AND Rot_No = '" + SqlText(ROTCont_Info.ROT_No) + "'";
+            string strKey = " WHERE BranchID = '" + DBMethods.SqlText(GlobalParameter.BranchID) + "' AND Job_No = '" + DBMethods.SqlText(ROTCont_Info.Job_No) + "' AND Rot_No = '" + DBMethods.SqlText(ROTCont_Info.ROT_No) + "'";
             string strAreaCode = "";
             string strLocationID = "";
 
@@ -30,9 +30,5 @@ namespace SolvoRio.IXNEDEX.ROT.Charges_Module
             return General_Class.GetHaulageRate(RefDBConnection, sHaulier, ROTCont_Info.Size, strAreaCode, strLocationID);
         }
 
-        private static string SqlText(string Value)
-        {
-            return (Value == null) ? "" : Value.Replace("'", "''");
-        }
     }
 }
