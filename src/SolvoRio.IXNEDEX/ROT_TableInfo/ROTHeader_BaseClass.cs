@@ -135,6 +135,5 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
             return DBConnection.UpdateTableRecords(ref ds, TableName);
         }
         #endregion
-
     }
 }

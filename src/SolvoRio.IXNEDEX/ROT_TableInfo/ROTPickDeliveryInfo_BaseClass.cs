@@ -105,6 +105,5 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
             return DBConnection.UpdateTableRecords(ref ds, TableName);
         }
         #endregion
-
     }
 }

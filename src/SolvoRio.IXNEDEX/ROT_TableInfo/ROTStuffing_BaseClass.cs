@@ -102,6 +102,5 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
             return DBConnection.UpdateTableRecords(ref ds, TableName);
         }
         #endregion
-
     }
 }

@@ -32,6 +32,5 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
             ltrue = Other_DBConnection.DBExecuteNonQuery(strSQL);
             return ltrue;
         }
-
     }
 }

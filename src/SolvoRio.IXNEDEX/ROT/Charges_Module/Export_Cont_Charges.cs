@@ -29,6 +29,5 @@ namespace SolvoRio.IXNEDEX.ROT.Charges_Module
 
             return General_Class.GetHaulageRate(RefDBConnection, sHaulier, ROTCont_Info.Size, strAreaCode, strLocationID);
         }
-
     }
 }
