@@ -23,9 +23,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         {
             object value = control.Text;
             TextEdit edit = control as TextEdit;
-            RadioGroup radio = control as RadioGroup;
             if (edit != null) value = edit.EditValue;
-            if (radio != null) value = radio.EditValue;
             return value != null && value != DBNull.Value && value.ToString().Trim() != "";
         }
     }

@@ -65,7 +65,6 @@ namespace DevExpress.Utils
             string format = FormatString;
             if (FormatType == FormatType.None || formattable == null || string.IsNullOrEmpty(format)) return value.ToString();
             if (FormatType == FormatType.DateTime && !(value is DateTime)) return value.ToString();
-            if (format.Contains("{0")) return string.Format(CultureInfo.CurrentCulture, format, value);
             return formattable.ToString(format, CultureInfo.CurrentCulture);
         }
 

@@ -573,9 +573,8 @@ namespace DevExpress.XtraEditors
         {
             List<DataRow> rows = new List<DataRow>();
             DataTable table = Properties.DataSource as DataTable;
-            DataView view = table != null ? table.DefaultView : Properties.DataSource as DataView;
-            if (view == null) return rows;
-            foreach (DataRowView rowView in view) rows.Add(rowView.Row);
+            if (table == null) return rows;
+            foreach (DataRowView rowView in table.DefaultView) rows.Add(rowView.Row);
             return rows;
         }
 

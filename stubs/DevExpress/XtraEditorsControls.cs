@@ -12,7 +12,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public enum StyleIndeterminate { Unchecked }
 
-    public enum CheckStyles { Standard, Radio }
+    public enum CheckStyles { Radio }
 
     // A button at the right of an editor; a Combo button opens the editor's drop-down.
     public class EditorButton
@@ -97,7 +97,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, Numeric, Simple }
+    public enum MaskType { DateTime, Numeric, Simple }
 
     public class MaskProperties
     {

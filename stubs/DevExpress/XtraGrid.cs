@@ -28,7 +28,7 @@ namespace DevExpress.XtraGrid
         public List<GridLevelNode> Nodes { get { return nodes; } }
     }
 
-    // Binds MainView to a DataTable or DataView; each view is shown in its own DataGridView, detail views below.
+    // Binds MainView to a DataTable; each view is shown in its own DataGridView, detail views below.
     public class GridControl : Control, ISupportInitialize
     {
         internal const int InvalidRowHandle = int.MinValue;
@@ -84,10 +84,7 @@ namespace DevExpress.XtraGrid
         {
             if (mainView == null) return;
             DataTable table = dataSource as DataTable;
-            DataView view = dataSource as DataView;
-            DataView rows = null;
-            if (table != null) rows = new DataView(table);
-            else if (view != null) rows = new DataView(view.Table, view.RowFilter, view.Sort, view.RowStateFilter);
+            DataView rows = table != null ? new DataView(table) : null;
             focusedView = null;
             mainView.Attach(rows, levelTree, null, newSource);
             ScheduleRefresh();
@@ -240,7 +237,7 @@ namespace DevExpress.XtraGrid.Columns
             view.ColumnsChanged();
         }
 
-        // The column with this FieldName (ignoring case), else with this Name; null when none.
+        // The column with this FieldName (ignoring case); null when none.
         public GridColumn this[string fieldName]
         {
             get
@@ -248,10 +245,6 @@ namespace DevExpress.XtraGrid.Columns
                 foreach (GridColumn column in List)
                 {
                     if (string.Equals(column.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) return column;
-                }
-                foreach (GridColumn column in List)
-                {
-                    if (column.Name == fieldName) return column;
                 }
                 return null;
             }
@@ -279,7 +272,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         private readonly int focusedRowHandle;
 
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        public FocusedRowChangedEventArgs(int focusedRowHandle)
         {
             this.focusedRowHandle = focusedRowHandle;
         }
@@ -315,7 +308,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         private readonly int rowHandle;
 
-        public ValidateRowEventArgs(int rowHandle, object row)
+        public ValidateRowEventArgs(int rowHandle)
         {
             this.rowHandle = rowHandle;
             Valid = true;
@@ -424,10 +417,9 @@ namespace DevExpress.XtraGrid.Views.Base
             int count = RowCount;
             int handle = (count == 0 || value < 0) ? GridControl.InvalidRowHandle : Math.Min(value, count - 1);
             if (handle == focused) return;
-            int previous = focused;
             focused = handle;
             UpdateDetails();
-            if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(previous, handle));
+            if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(handle));
             if (gridControl != null) gridControl.ScheduleRefresh();
         }
 
@@ -666,7 +658,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private void GridRowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             if (filling || e.RowIndex != editedRow || ValidateRow == null) return;
-            ValidateRowEventArgs args = new ValidateRowEventArgs(e.RowIndex, GetDataRow(e.RowIndex));
+            ValidateRowEventArgs args = new ValidateRowEventArgs(e.RowIndex);
             ValidateRow(this, args);
             Grid.Rows[e.RowIndex].ErrorText = args.Valid ? "" : args.ErrorText;
             if (args.Valid) editedRow = -1;
