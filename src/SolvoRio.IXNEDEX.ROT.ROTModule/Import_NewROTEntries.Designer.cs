@@ -173,7 +173,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("CODE", 15, "Code"),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("NAME", 40, "Name")});
             this.txtHaulier.Properties.NullText = "";
-            this.txtHaulier.Size = new System.Drawing.Size(200, 20);
+            this.txtHaulier.Size = new System.Drawing.Size(140, 20);
             this.txtHaulier.TabIndex = 3;
             this.txtHaulier.Leave += new System.EventHandler(this.txtHaulier_Leave);
             // 
