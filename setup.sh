@@ -8,7 +8,7 @@ DB="$1"
 need=""
 command -v mono >/dev/null || need="$need mono-complete"
 command -v xvfb-run >/dev/null || need="$need xvfb xauth"
-command -v pg_ctlcluster >/dev/null || need="$need postgresql"
+ls /usr/lib/postgresql/*/bin/postgres >/dev/null 2>&1 || need="$need postgresql"
 if [ -n "$need" ]; then
   apt-get update
   DEBIAN_FRONTEND=noninteractive apt-get install -y $need
