@@ -21,17 +21,17 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.mnuMain = new MenuStrip();
 
             this.mnuMain.Items.Add(NewMenu("Import", new ToolStripItem[] {
-                NewMenu("New Entry", new EventHandler(this.mnuImportNew_Click)),
-                NewMenu("Edit", new EventHandler(this.mnuImportEdit_Click)),
-                NewMenu("Delete", new EventHandler(this.mnuImportDelete_Click)),
-                NewMenu("Inquiry", new EventHandler(this.mnuImportInquiry_Click)),
-                NewMenu("History", new EventHandler(this.mnuImportHistory_Click)) }));
+                NewMenu("New Entry", new EventHandler(this.mnuNew_Click)),
+                NewMenu("Edit", new EventHandler(this.mnuEdit_Click)),
+                NewMenu("Delete", new EventHandler(this.mnuDelete_Click)),
+                NewMenu("Inquiry", new EventHandler(this.mnuInquiry_Click)),
+                NewMenu("History", new EventHandler(this.mnuHistory_Click)) }));
             this.mnuMain.Items.Add(NewMenu("Export", new ToolStripItem[] {
-                NewMenu("New Entry", new EventHandler(this.mnuExportNew_Click)),
-                NewMenu("Edit", new EventHandler(this.mnuExportEdit_Click)),
-                NewMenu("Delete", new EventHandler(this.mnuExportDelete_Click)),
-                NewMenu("Inquiry", new EventHandler(this.mnuExportInquiry_Click)),
-                NewMenu("History", new EventHandler(this.mnuExportHistory_Click)) }));
+                NewMenu("New Entry", new EventHandler(this.mnuNew_Click)),
+                NewMenu("Edit", new EventHandler(this.mnuEdit_Click)),
+                NewMenu("Delete", new EventHandler(this.mnuDelete_Click)),
+                NewMenu("Inquiry", new EventHandler(this.mnuInquiry_Click)),
+                NewMenu("History", new EventHandler(this.mnuHistory_Click)) }));
             this.mnuMain.Items.Add(NewMenu("Status Update", new ToolStripItem[] {
                 NewMenu("Closing", new EventHandler(this.mnuStatUpdate_Click)),
                 NewMenu("Collection", new EventHandler(this.mnuStatUpdate_Click)),
@@ -78,74 +78,47 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             }
         }
 
-        private void mnuImportNew_Click(object sender, EventArgs e)
+        // The Import and Export menus share these handlers: the menu's own text gives the mode.
+        private string EntryMode(object sender)
         {
-            bool ltrue = false;
-            Form childForm = new Import_NewROTEntries("NEW", ref ltrue, new Appl_MainKey());
-            OpenChildForm(childForm, ltrue, "Import - New Entry");
+            return ((ToolStripMenuItem)sender).OwnerItem.Text;
         }
 
-        private void mnuExportNew_Click(object sender, EventArgs e)
+        private void mnuNew_Click(object sender, EventArgs e)
         {
             bool ltrue = false;
-            Form childForm = new Export_NewROTEntries("NEW", ref ltrue, new Appl_MainKey());
-            OpenChildForm(childForm, ltrue, "Export - New Entry");
+            Form childForm;
+            if (EntryMode(sender) == "Import") childForm = new Import_NewROTEntries("NEW", ref ltrue, new Appl_MainKey());
+            else childForm = new Export_NewROTEntries("NEW", ref ltrue, new Appl_MainKey());
+            OpenChildForm(childForm, ltrue, EntryMode(sender) + " - New Entry");
         }
 
-        private void mnuImportEdit_Click(object sender, EventArgs e)
+        private void mnuEdit_Click(object sender, EventArgs e)
         {
             bool ltrue = false;
-            Form childForm = new EditROT("IMPORT", ref ltrue);
-            OpenChildForm(childForm, ltrue, "Edit ROT - Import");
+            Form childForm = new EditROT(EntryMode(sender).ToUpper(), ref ltrue);
+            OpenChildForm(childForm, ltrue, "Edit ROT - " + EntryMode(sender));
         }
 
-        private void mnuExportEdit_Click(object sender, EventArgs e)
+        private void mnuDelete_Click(object sender, EventArgs e)
         {
             bool ltrue = false;
-            Form childForm = new EditROT("EXPORT", ref ltrue);
-            OpenChildForm(childForm, ltrue, "Edit ROT - Export");
+            Form childForm = new DeleteROT(EntryMode(sender).ToUpper(), ref ltrue);
+            OpenChildForm(childForm, ltrue, "Delete ROT - " + EntryMode(sender));
         }
 
-        private void mnuImportDelete_Click(object sender, EventArgs e)
+        private void mnuInquiry_Click(object sender, EventArgs e)
         {
             bool ltrue = false;
-            Form childForm = new DeleteROT("IMPORT", ref ltrue);
-            OpenChildForm(childForm, ltrue, "Delete ROT - Import");
+            Form childForm = new Inquiry(EntryMode(sender).ToUpper(), ref ltrue);
+            OpenChildForm(childForm, ltrue, "ROT Inquiry - " + EntryMode(sender));
         }
 
-        private void mnuExportDelete_Click(object sender, EventArgs e)
+        private void mnuHistory_Click(object sender, EventArgs e)
         {
             bool ltrue = false;
-            Form childForm = new DeleteROT("EXPORT", ref ltrue);
-            OpenChildForm(childForm, ltrue, "Delete ROT - Export");
-        }
-
-        private void mnuImportInquiry_Click(object sender, EventArgs e)
-        {
-            bool ltrue = false;
-            Form childForm = new Inquiry("IMPORT", ref ltrue);
-            OpenChildForm(childForm, ltrue, "ROT Inquiry - Import");
-        }
-
-        private void mnuExportInquiry_Click(object sender, EventArgs e)
-        {
-            bool ltrue = false;
-            Form childForm = new Inquiry("EXPORT", ref ltrue);
-            OpenChildForm(childForm, ltrue, "ROT Inquiry - Export");
-        }
-
-        private void mnuImportHistory_Click(object sender, EventArgs e)
-        {
-            bool ltrue = false;
-            Form childForm = new HistoryChangeInfoInquiry("IMPORT", ref ltrue);
-            OpenChildForm(childForm, ltrue, "History Changes Info Inquiry - Import");
-        }
-
-        private void mnuExportHistory_Click(object sender, EventArgs e)
-        {
-            bool ltrue = false;
-            Form childForm = new HistoryChangeInfoInquiry("EXPORT", ref ltrue);
-            OpenChildForm(childForm, ltrue, "History Changes Info Inquiry - Export");
+            Form childForm = new HistoryChangeInfoInquiry(EntryMode(sender).ToUpper(), ref ltrue);
+            OpenChildForm(childForm, ltrue, "History Changes Info Inquiry - " + EntryMode(sender));
         }
 
         private void mnuStatUpdate_Click(object sender, EventArgs e)
