@@ -52,5 +52,40 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             Assert.Equal("Y2", Get<GridView>(list, "gridView2").GetDataRow(0)["Location_Yard"]);
             list.Close();
         }
+
+        [Fact]
+        public void An_unarrived_vessel_leaves_the_berthing_blank_and_Job_Details_alone_reach_the_list()
+        {
+            Sql("INSERT INTO TransportCompany (CODE, NAME) VALUES ('HLR1', 'HAULIER ONE') ON CONFLICT DO NOTHING");
+            Sql("INSERT INTO ROTHdr_Import (BranchID, Job_No, ROT_No, Haulage_Book_No, Haulier, TRX_TYPE, Open_Date, Submit_Date, EIR_Date) " +
+                "VALUES ('TB', 'JCS2', 'TCS2', 'HBTCS2', 'HLR1', 'I', '2026-03-01', '2026-03-01', '2026-03-02')");
+            Sql("INSERT INTO ROTCont (BranchID, Job_No, ROT_No, CT_No, Size, Type) VALUES ('TB', 'JCS2', 'TCS2', 'CCS2', '20', '1'), ('TB', 'JCS2', 'TCS2', 'CCS3', '20', '1')");
+            Sql("INSERT INTO SEAFILE (JOB_NO, SCN) VALUES ('JCS2', 'SCS2')");
+            Stat_Update_List list = OpenFromMenu<Stat_Update_List>("Status Update", "Departure");
+            Assert.Equal("CCS2 CCS3", Stat_Update_ListTests.Focus(list, "JCS2"));
+            GridView containers = Get<GridView>(list, "gridView2");
+
+            Dialog<Container_Status_Update>(delegate { Call(list, "gridView2_DoubleClick", containers, EventArgs.Empty); }, delegate (Container_Status_Update form)
+            {
+                Assert.Equal("||HBTCS2", Get<DateEdit>(form, "txtBerth_Date").Text + "|" + Get<TimeEdit>(form, "txtBerth_Time").Text + "|" + Get<TextEdit>(form, "txtROTNo").Text);
+                Get<TextEdit>(form, "txtROTNo").Text = "HB5";
+                Get<DateEdit>(form, "txtEIRDate").EditValue = new DateTime(2026, 3, 7);
+                Assert.Equal("Container Status Update: Job Details Updated.", Answer(DialogResult.OK, delegate { Click(form, "btnHeaderUpdate"); }));
+                Click(form, "btnCancel");
+            });
+            GridView orders = Get<GridView>(list, "gridView1");
+            Assert.Equal("HB5", orders.GetDataRow(orders.FocusedRowHandle)["Haulage_Book_No"]);
+
+            containers.FocusedRowHandle = 1;
+            Dialog<Container_Status_Update>(delegate { Call(list, "gridView2_DoubleClick", containers, EventArgs.Empty); }, delegate (Container_Status_Update form)
+            {
+                Assert.Equal("CCS3|HB5|07/03/2026", Get<ComboBoxEdit>(form, "txtContainerNo").Text + "|" + Get<TextEdit>(form, "txtROTNo").Text + "|" + Get<DateEdit>(form, "txtEIRDate").Text);
+                Get<CheckEdit>(form, "chkCompleted").Checked = true;
+                Assert.Equal("Container Status Update: Status Updated!", Answer(DialogResult.OK, delegate { Click(form, "btnUpdate"); }));
+                Click(form, "btnCancel");
+            });
+            Assert.Equal(true, Query("SELECT Completed FROM ROTCont WHERE BranchID = 'TB' AND CT_No = 'CCS3'").Rows[0][0]);
+            list.Close();
+        }
     }
 }

@@ -88,7 +88,10 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             Get<ImageComboBoxEdit>(form, "txt40FtSize").EditValue = "EX40";
             Get<TextEdit>(form, "txt40Ft").Text = "3";
             Assert.Equal("5", Get<TextEdit>(form, "txtContainerNo").Text);
+            Get<CheckEdit>(form, "chkDivert").Checked = true;
+            Get<CheckEdit>(form, "chkDivert").Checked = false;
             Get<LookUpEdit>(form, "txtDepotCodeLook").EditValue = "EXDEP";
+            Assert.Equal("EX DEPOT", Get<TextEdit>(form, "txtDepotName").Text);
             Get<LookUpEdit>(form, "txtPortCodeLook").EditValue = "EXPRT";
             Get<DateEdit>(form, "txtClosingDate").EditValue = Closing;
             Get<LookUpEdit>(form, "txtStuffCodeLook").EditValue = "EXSTUF";
@@ -191,6 +194,9 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             Assert.Equal(0, Count("ROTHdr_Export_Details", "EXJ4"));
             Assert.Equal(0, Count("ROT_Stuffing", "EXJ4"));
             Assert.Equal(0, Count("ROTCont_Export", "EXJ4"));
+
+            Assert.Equal("Load: ROT No: EXR4 not found!", Answer(DialogResult.OK, delegate { form = OpenWith("DELETE", "EXJ4", "EXR4"); }));
+            form.Close();
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using SolvoRio.IXNEDEX.ROT.ROTModule;
 using Xunit;
@@ -36,16 +37,25 @@ namespace IXNEDEX.ROT.ROTModule.Tests
                     Click(import, "btnOK");
                 });
                 Assert.Equal("CIC1 CIC2", Shown(form));
+
+                // The retrieved containers are deleted and edited (re-rated) in the same window.
+                Update_Container_InfoTests.Tick(form, "CIC1");
+                Assert.Equal("Delete: Record deleted!", Answer(DialogResult.Yes, delegate { Click(form, "btnDelete"); }));
+                Update_Container_InfoTests.Tick(form, "CIC2");
+                Click(form, "btnEdit");
+                Get<ComboBoxEdit>(form, "txtSize").Text = "40";
+                Assert.Equal("Save: Record saved!", Answer(DialogResult.OK, delegate { Click(form, "btnSave"); }));
                 Click(form, "btnExit");
             });
 
             DataTable conts = Query("SELECT * FROM ROTCont_Export WHERE BranchID = 'TB' AND Job_No = 'JXC1' AND ROT_No = 'TIC1' ORDER BY CT_No");
-            Assert.Equal(2, conts.Rows.Count);
-            Assert.Equal("40|1|2|S1", conts.Rows[0]["Size"] + "|" + conts.Rows[0]["Type"] + "|" + conts.Rows[0]["EQP_Status"] + "|" + conts.Rows[0]["Seal_No"]);
-            Assert.Equal(2, Query("SELECT * FROM Haulage_Container WHERE BranchID = 'TB' AND Job_No = 'JXC1' AND ROT_No = 'TIC1'").Rows.Count);
-            DataTable charges = Query("SELECT * FROM ROT_Charges WHERE BranchID = 'TB' AND Tracking_No = 'TIC1' ORDER BY CT_No");
-            Assert.Equal("CIC1|HLR1|325|EXPORT", charges.Rows[0]["CT_No"] + "|" + charges.Rows[0]["Haulier"] + "|" + charges.Rows[0]["Total_Charge"] + "|" + charges.Rows[0]["Module"]);
-            Assert.Equal("CIC2|0", charges.Rows[1]["CT_No"] + "|" + charges.Rows[1]["Total_Charge"]);
+            Assert.Single(conts.Rows);
+            Assert.Equal("CIC2|40|5|6|S2", conts.Rows[0]["CT_No"] + "|" + conts.Rows[0]["Size"] + "|" + conts.Rows[0]["Type"] + "|" + conts.Rows[0]["EQP_Status"] + "|" + conts.Rows[0]["Seal_No"]);
+            DataTable hauled = Query("SELECT * FROM Haulage_Container WHERE BranchID = 'TB' AND Job_No = 'JXC1' AND ROT_No = 'TIC1'");
+            Assert.Single(hauled.Rows);
+            Assert.Equal("CIC2", hauled.Rows[0]["CT_No"]);
+            DataTable charges = Query("SELECT * FROM ROT_Charges WHERE BranchID = 'TB' AND Tracking_No = 'TIC1' AND CT_No = 'CIC2'");
+            Assert.Equal("HLR1|325|EXPORT", charges.Rows[0]["Haulier"] + "|" + charges.Rows[0]["Total_Charge"] + "|" + charges.Rows[0]["Module"]);
         }
     }
 }

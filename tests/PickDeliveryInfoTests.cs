@@ -42,10 +42,15 @@ namespace IXNEDEX.ROT.ROTModule.Tests
         private static void Tick(PickDeliveryInfo form, string code)
         {
             GridView grid = Get<GridView>(form, "gridView1");
+            grid.FocusedRowHandle = Handle(grid, code);
+            grid.GetDataRow(grid.FocusedRowHandle)["SELECT"] = true;
+        }
+
+        private static int Handle(GridView grid, string code)
+        {
             int handle = 0;
             while (grid.GetDataRow(handle)["CODE"].ToString() != code) handle++;
-            grid.FocusedRowHandle = handle;
-            grid.GetDataRow(handle)["SELECT"] = true;
+            return handle;
         }
 
         [Fact]
@@ -113,7 +118,7 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             PickDeliveryInfo form = OpenForm("Depot Info");
             Click(form, "btnNew");
             TextEdit code = Get<TextEdit>(form, "txtCode");
-            code.Focus();
+            Assert.True(code.ContainsFocus);
             Get<TextEdit>(form, "txtName").Focus();
             Get<TextEdit>(form, "txtName").Text = "NO CODE DEPOT";
             Assert.Null(Answer(DialogResult.OK, delegate { Click(form, "btnSaveAllRecord"); }));
@@ -125,14 +130,17 @@ namespace IXNEDEX.ROT.ROTModule.Tests
         }
 
         [Fact]
-        public void Edit_changes_the_ticked_row()
+        public void Edit_changes_the_ticked_row_not_the_highlighted_one()
         {
             AddRow("PORT", "EP1", "PORT OLD");
             AddRow("PORT", "EP2", "PORT KEPT");
             PickDeliveryInfo form = OpenForm("Port Info");
             Tick(form, "EP1");
+            GridView grid = Get<GridView>(form, "gridView1");
+            grid.FocusedRowHandle = Handle(grid, "EP2");
             Click(form, "btnEdit");
             Assert.False(Get<TextEdit>(form, "txtCode").Enabled);
+            Assert.Equal("EP1", Get<TextEdit>(form, "txtCode").Text);
             Assert.Equal("PORT OLD", Get<TextEdit>(form, "txtName").Text);
             Get<TextEdit>(form, "txtName").Text = "PORT NEW";
             Assert.Equal("Save: Record saved!", Answer(DialogResult.OK, delegate { Click(form, "btnSaveAllRecord"); }));

@@ -33,7 +33,7 @@ namespace IXNEDEX.ROT.ROTModule.Tests
         public void In_EDIT_the_routes_of_a_container_are_added_changed_and_deleted()
         {
             ContainerInfoTests.SeedPlaces("3");
-            Sql("INSERT INTO PickDeliveryInfo (TYPE, CODE, NAME) VALUES ('PICK', 'DX3', 'SECOND STOP')");
+            Sql("INSERT INTO PickDeliveryInfo (TYPE, CODE, NAME) VALUES ('PICK', 'DX3', 'SECOND STOP'), ('PICK', 'DY3', 'THIRD STOP')");
             Import_NewROTEntries order = Import_NewROTEntriesTests.OpenOrder("EDIT", "JIR1");
             Dialog<ContainerInfo>(delegate { Click(order, "btnContainerInfo"); }, delegate (ContainerInfo info)
             {
@@ -45,17 +45,26 @@ namespace IXNEDEX.ROT.ROTModule.Tests
                 Route(info, "btnRoute_New", "DX3", 70);
                 Assert.Equal(2, ((DataTable)Get<GridControl>(info, "gridControl2").DataSource).Rows.Count);
                 Tick(info, "DL3");
-                Route(info, "btnRoute_Edit", null, 80);
+                Route(info, "btnRoute_Edit", "DY3", 80);
+                Assert.Equal(2, ((DataTable)Get<GridControl>(info, "gridControl2").DataSource).Rows.Count);
                 Tick(info, "DX3");
                 Assert.Equal("Routing: Record(s) Success Deleted!", Answer(DialogResult.Yes, delegate { Click(info, "btnRoute_Delete"); }));
+
+                // OK: only the container with a route is charged and flagged for routing.
+                Get<LookUpEdit>(info, "txtPickCodeLook").EditValue = "PT3";
+                Get<LookUpEdit>(info, "txtDeliveryCodeLook").EditValue = "DL3";
+                Assert.Null(Answer(DialogResult.OK, delegate { Click(info, "btnOK"); }));
             });
 
             DataTable routes = Query("SELECT * FROM ROT_Routing WHERE BranchID = 'TB' AND Job_No = 'JIR1'");
             Assert.Single(routes.Rows);
             Assert.Equal("JIR1A", routes.Rows[0]["CT_No"]);
-            Assert.Equal("DL3", routes.Rows[0]["Delivery_Code"]);
-            Assert.Equal("ACME TRADING", routes.Rows[0]["Delivery_Name"]);
+            Assert.Equal("DY3", routes.Rows[0]["Delivery_Code"]);
+            Assert.Equal("THIRD STOP", routes.Rows[0]["Delivery_Name"]);
             Assert.Equal(80.0, Convert.ToDouble(routes.Rows[0]["Charges"]));
+            DataTable chg = Query("SELECT * FROM ROT_Charges WHERE BranchID = 'TB' AND Job_No = 'JIR1' ORDER BY CT_No");
+            Assert.Equal("JIR1A|True|80", chg.Rows[0]["CT_No"] + "|" + chg.Rows[0]["Routing"] + "|" + chg.Rows[0]["Routing_Charges"]);
+            Assert.Equal("JIR1B|False|0", chg.Rows[1]["CT_No"] + "|" + chg.Rows[1]["Routing"] + "|" + chg.Rows[1]["Routing_Charges"]);
             order.Close();
         }
     }

@@ -59,6 +59,7 @@ namespace IXNEDEX.ROT.ROTModule.Tests
                 Click(form, "btnCancel");
                 Tick(form, "CUC1");
                 Click(form, "btnEdit");
+                Assert.False(Get<TextEdit>(form, "txtContainerNo").Enabled);
                 Assert.Equal("SEAL1", Get<TextEdit>(form, "txtSealNo").Text);
                 Get<TextEdit>(form, "txtSealNo").Text = "SEAL2";
                 Assert.Equal("Save: Record saved!", Answer(DialogResult.OK, delegate { Click(form, "btnSave"); }));

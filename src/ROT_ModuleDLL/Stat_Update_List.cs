@@ -295,6 +295,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                             dRow[0].ItemArray = UpdatedRow.ItemArray;
                         }
                     }
+                    drs.ItemArray = ImportSU.DBDataset.Tables[Table_Header].Rows[0].ItemArray;
                     break;
                 case "EXPORT":
                     new Container_Activity_Update(DBConnection, RefDBConnection, drs, EditDataset, TableDBDataset, "EX").ShowDialog();

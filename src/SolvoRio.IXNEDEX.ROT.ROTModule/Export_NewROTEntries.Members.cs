@@ -410,6 +410,12 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         //show the stored order (EDIT / DELETE)
         private void UpdateInputField()
         {
+            if (DBDataset.Tables["ROTHdr_Export"].Rows.Count == 0)
+            {
+                MessageBox.Show("ROT No: " + ROTHeader_Info.ROT_No + " not found!", "Load");
+                return;
+            }
+
             DataRow dr = DBDataset.Tables["ROTHdr_Export"].Rows[0];
             txtExportBooking.Text = GetRowText(dr, "Booking_No");
             txtHaulageBookNo.Text = GetRowText(dr, "Haulage_Book_No");

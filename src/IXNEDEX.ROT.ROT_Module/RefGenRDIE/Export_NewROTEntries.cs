@@ -79,7 +79,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             }
             else
             {
-                txtDepotCodeLook.Properties.DataSource = TableDBDataset.Tables["PORT"];
+                txtDepotCodeLook.Properties.DataSource = TableDBDataset.Tables["DEPOT"];
                 txtDepotCodeLook.Properties.ValueMember = "CODE";
                 txtDepotCodeLook.Properties.DisplayMember = "CODE";
                 lblPick.Text = "Pickup From :";

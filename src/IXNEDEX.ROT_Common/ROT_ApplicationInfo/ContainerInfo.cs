@@ -313,8 +313,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             chgRow["Confirmed"] = false;
             chgRow["Module"] = "IMPORT";
             chgRow["Divert"] = ROTContainer_Info.Divert;
-            chgRow["Routing"] = (DBDataset.Tables["ROT_Routing"].Rows.Count > 0);
             chgRow["Routing_Charges"] = CalculateRouting(drContainer["CT_NO"].ToString().Trim());
+            chgRow["Routing"] = (Convert.ToDouble(chgRow["Routing_Charges"]) > 0);
             chgRow["User_ID"] = GlobalParameter.UserID;
             chgRow["Created_Date"] = System.DateTime.Now;
             chgRow["Updated_Date"] = System.DateTime.Now;

@@ -128,6 +128,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
             SetControlEnable(false);
             txtCode.Enabled = true;
+            txtCode.Focus();
         }
 
         private void btnEdit_Click(object sender, EventArgs e)
@@ -136,7 +137,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
             if (SelectedRecord.Length == 1)
             {
-
+                PickDelivery_Info = PickDeliveryInfo_BaseClass.UpdateFieldName_ROTPickDeliveryInfo(SelectedRecord[0]);
+                SetInputFieldValue();
                 SetControlEnable(false);
                 txtCode.Enabled = false;
             }

@@ -1010,6 +1010,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 UpdateInputField();
                 Mode = "EDIT";
                 SetControlEnable(true);
+                this.txtContainerNo.Enabled = false;
             }
             else
             {  
@@ -1051,6 +1052,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             if (importContainerRecord.ShowDialog() == DialogResult.OK)
             {
                 LoadContainerTable();
+                LoadHaulageContainerTable();
+                LoadROTChargesTable();
             }
         }
 

@@ -17,6 +17,7 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
             public string Job_No;
             public string CT_No;
             public string Delivery_Code;
+            public string Ori_Delivery_Code;
             public string Delivery_Name;
             public string Delivery_Address1;
             public string Delivery_Address2;
@@ -41,6 +42,7 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
             Routing_Info.Job_No = "";
             Routing_Info.CT_No = "";
             Routing_Info.Delivery_Code = "";
+            Routing_Info.Ori_Delivery_Code = "";
             Routing_Info.Delivery_Name = "";
             Routing_Info.Delivery_Address1 = "";
             Routing_Info.Delivery_Address2 = "";
@@ -65,6 +67,7 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
             Routing_Info.Job_No = dr["Job_No"].ToString().Trim();
             Routing_Info.CT_No = dr["CT_No"].ToString().Trim();
             Routing_Info.Delivery_Code = dr["Delivery_Code"].ToString().Trim();
+            Routing_Info.Ori_Delivery_Code = Routing_Info.Delivery_Code;
             Routing_Info.Delivery_Name = dr["Delivery_Name"].ToString().Trim();
             Routing_Info.Delivery_Address1 = dr["Delivery_Address1"].ToString().Trim();
             Routing_Info.Delivery_Address2 = dr["Delivery_Address2"].ToString().Trim();
@@ -84,12 +87,12 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         #endregion
 
         #region "Save"
-        // Writes the entity into its row of ds.Tables["ROT_Routing"] (a new row when the container has no routing to that delivery code) and saves the table.
+        // Writes the entity into its row of ds.Tables["ROT_Routing"] (the row of the route loaded for edit, else of its delivery code; a new row when the container has none) and saves the table.
         public bool SaveROTRoutingRecord(ref DataSet ds, DBMethods DBConnection, Entity_FieldName Routing_Info)
         {
             bool ltrue = false;
             bool bNew;
-            DataRow dr = DBConnection.GetTableRow(ref ds, TableName, "BranchID = '" + DBMethods.SqlText(GlobalParameter.BranchID) + "' AND ROT_No = '" + DBMethods.SqlText(Routing_Info.ROT_No) + "' AND Job_No = '" + DBMethods.SqlText(Routing_Info.Job_No) + "' AND CT_No = '" + DBMethods.SqlText(Routing_Info.CT_No) + "' AND Delivery_Code = '" + DBMethods.SqlText(Routing_Info.Delivery_Code) + "'", out bNew);
+            DataRow dr = DBConnection.GetTableRow(ref ds, TableName, "BranchID = '" + DBMethods.SqlText(GlobalParameter.BranchID) + "' AND ROT_No = '" + DBMethods.SqlText(Routing_Info.ROT_No) + "' AND Job_No = '" + DBMethods.SqlText(Routing_Info.Job_No) + "' AND CT_No = '" + DBMethods.SqlText(Routing_Info.CT_No) + "' AND Delivery_Code = '" + DBMethods.SqlText(Routing_Info.Ori_Delivery_Code != "" ? Routing_Info.Ori_Delivery_Code : Routing_Info.Delivery_Code) + "'", out bNew);
             if (dr == null) return ltrue;
             if (bNew)
             {
@@ -97,9 +100,10 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
                 dr["ROT_No"] = Routing_Info.ROT_No;
                 dr["Job_No"] = Routing_Info.Job_No;
                 dr["CT_No"] = Routing_Info.CT_No;
-                dr["Delivery_Code"] = Routing_Info.Delivery_Code;
                 dr["Created_Date"] = DateTime.Now;
             }
+
+            dr["Delivery_Code"] = Routing_Info.Delivery_Code;
 
             dr["Delivery_Name"] = Routing_Info.Delivery_Name;
             dr["Delivery_Address1"] = Routing_Info.Delivery_Address1;

@@ -332,7 +332,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                         else
                         {
                             txtBerth_Date.EditValue = ROT_GeneralClass.ROT_Classes.GetEmptyDateTime(drSea["ATA_Date"]);
-                            txtBerth_Time.EditValue = Convert.ToDateTime(drSea["ATA_Time"]).ToString("hh:mm tt");
+                            txtBerth_Time.EditValue = drSea["ATA_Time"].ToString().Trim() == "" ? "" : Convert.ToDateTime(drSea["ATA_Time"]).ToString("hh:mm tt");
                             txtTotal_Disch_CT.Text = "0";
                         }
                     }
