@@ -45,6 +45,32 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             form.Close();
         }
 
+        [Fact]
+        public void The_filter_row_keeps_the_orders_whose_Job_No_starts_with_the_text_typed()
+        {
+            Sql("INSERT INTO ROTHdr_Import (BranchID, Job_No, ROT_No, Open_Date) VALUES ('TB', 'IMJ2611-0041', 'RF1', '2026-11-01'), ('TB', 'IMJ2611-0042', 'RF2', '2026-11-02')");
+            Inquiry form = OpenFromMenu<Inquiry>("Import", "Inquiry");
+            BandedGridView orders = Get<BandedGridView>(form, "bandedGridView1");
+            Shown(orders);
+            TextBox jobFilter = null;
+            foreach (Control box in Get<Panel>(orders, "filterRow").Controls)
+            {
+                if (((DevExpress.XtraGrid.Columns.GridColumn)box.Tag).Caption == "Job No") jobFilter = (TextBox)box;
+            }
+
+            jobFilter.Text = "imj2611-0042";
+            string[] shown = Shown(orders);
+            Assert.Equal(2, shown.Length);
+            Assert.StartsWith("RF2 | IMJ2611-0042 | 02/11/2026", shown[1]);
+            Assert.Equal("IMJ2611-0042", orders.GetDataRow(orders.FocusedRowHandle)["Job_No"]);
+
+            jobFilter.Text = "";
+            shown = Shown(orders);
+            Assert.Contains(shown, delegate (string line) { return line.StartsWith("RF1 | IMJ2611-0041 |"); });
+            Assert.Contains(shown, delegate (string line) { return line.StartsWith("RF2 | IMJ2611-0042 |"); });
+            form.Close();
+        }
+
         [Theory]
         [InlineData("Import")]
         [InlineData("Export")]

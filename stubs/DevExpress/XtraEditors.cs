@@ -279,7 +279,7 @@ namespace DevExpress.XtraEditors
             {
                 Button button = new Button();
                 button.Text = editorButton.Kind == ButtonPredefines.Combo ? "v" : (editorButton.Caption == "" ? "..." : editorButton.Caption);
-                button.Width = editorButton.Width > 0 ? editorButton.Width : Math.Max(20, 8 * button.Text.Length + 8);
+                button.Width = editorButton.Width > 0 ? editorButton.Width : Math.Max(17, 8 * editorButton.Caption.Length + 8);
                 button.Dock = DockStyle.Right;
                 button.TabStop = false;
                 button.Enabled = editorButton.Enabled;

@@ -126,18 +126,18 @@ namespace DevExpress.XtraGrid
             SuspendLayout();
             foreach (BaseView old in shownViews)
             {
-                if (!views.Contains(old) && old.Grid != null) this.Controls.Remove(old.Grid);
+                if (!views.Contains(old) && old.Host != null) this.Controls.Remove(old.Host);
             }
             shownViews.Clear();
             shownViews.AddRange(views);
             foreach (BaseView view in views)
             {
-                if (view.Grid == null) view.Grid = view.CreateGrid();
-                view.Grid.Dock = view == mainView ? DockStyle.Fill : DockStyle.Bottom;
-                if (view != mainView) view.Grid.Height = Math.Max(60, Height / 3);
-                if (view.Grid.Parent != this) this.Controls.Add(view.Grid);
+                if (view.Host == null) view.CreateGrid();
+                view.Host.Dock = view == mainView ? DockStyle.Fill : DockStyle.Bottom;
+                if (view != mainView) view.Host.Height = Math.Max(60, Height / 3);
+                if (view.Host.Parent != this) this.Controls.Add(view.Host);
             }
-            if (mainView != null && mainView.Grid != null) mainView.Grid.BringToFront();
+            if (mainView != null && mainView.Host != null) mainView.Host.BringToFront();
             ResumeLayout();
             foreach (BaseView view in views) view.FillGrid();
         }
@@ -322,13 +322,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
 
-    // A view of rows: row handle i is row i of the (sorted) DataView; a detail view holds the child rows of its
+    // A view of rows: row handle i is row i of the (sorted, filtered) DataView; a detail view holds the child rows of its
     // parent view's focused row (SourceRowHandle). Setting FocusedRowHandle also makes the view the FocusedView.
     public class BaseView : Component, ISupportInitialize
     {
         private readonly GridColumnCollection columns;
         private readonly List<GridColumnSortInfo> sortInfo = new List<GridColumnSortInfo>();
         private readonly List<BaseView> details = new List<BaseView>();
+        private readonly Dictionary<GridColumn, string> filterTexts = new Dictionary<GridColumn, string>();
         private GridControl gridControl;
         private DataView rows;
         private GridLevelNode levelNode;
@@ -339,7 +340,9 @@ namespace DevExpress.XtraGrid.Views.Base
         private bool dataDirty = true;
         private bool filling;
         private int editedRow = -1;
+        private Panel filterRow;
         internal DataGridView Grid;
+        internal Control Host;
 
         public BaseView()
         {
@@ -394,6 +397,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (rows != null)
             {
                 rows.Sort = SortText(rows.Table);
+                ApplyFilter();
                 rows.ListChanged += new ListChangedEventHandler(RowsChanged);
             }
             dataDirty = true;
@@ -462,6 +466,21 @@ namespace DevExpress.XtraGrid.Views.Base
             return text;
         }
 
+        // Keeps the rows whose value in each filtered column starts with its filter text (ignoring case).
+        private void ApplyFilter()
+        {
+            string filter = "";
+            foreach (KeyValuePair<GridColumn, string> entry in filterTexts)
+            {
+                DataColumn column = DataHelper.FindColumn(rows.Table, entry.Key.FieldName);
+                if (column == null || entry.Value == "") continue;
+                string pattern = "";
+                foreach (char c in entry.Value) pattern += c == '\'' ? "''" : ("*%[]".IndexOf(c) >= 0 ? "[" + c + "]" : c.ToString());
+                filter += (filter == "" ? "" : " AND ") + "CONVERT([" + column.ColumnName + "], 'System.String') LIKE '" + pattern + "*'";
+            }
+            rows.RowFilter = filter;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing) Detach();
@@ -506,6 +525,11 @@ namespace DevExpress.XtraGrid.Views.Base
             return sorted;
         }
 
+        internal virtual bool ShowFilterRow
+        {
+            get { return false; }
+        }
+
         internal void CollectShown(List<BaseView> views)
         {
             views.Add(this);
@@ -526,9 +550,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region - DataGridView
 
-        internal DataGridView CreateGrid()
+        // The grid, under a row of filter boxes when the view shows its auto-filter row; its columns fill its width.
+        internal void CreateGrid()
         {
             DataGridView grid = new DataGridView();
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             grid.AllowUserToAddRows = false;
             grid.AllowUserToDeleteRows = false;
             grid.MultiSelect = false;
@@ -540,7 +566,55 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellEndEdit += new DataGridViewCellEventHandler(GridCellEndEdit);
             grid.RowValidating += new DataGridViewCellCancelEventHandler(GridRowValidating);
             grid.DoubleClick += new EventHandler(GridDoubleClick);
-            return grid;
+            Grid = grid;
+            Host = grid;
+            if (!ShowFilterRow) return;
+            filterRow = new Panel();
+            filterRow.Dock = DockStyle.Top;
+            filterRow.Height = 22;
+            grid.Dock = DockStyle.Fill;
+            grid.ColumnWidthChanged += new DataGridViewColumnEventHandler(delegate { PlaceFilterBoxes(); });
+            Host = new Panel();
+            Host.Controls.Add(grid);
+            Host.Controls.Add(filterRow);
+        }
+
+        // One box per shown column, made anew only when the shown columns change, so that the box typed in keeps its focus.
+        private void UpdateFilterBoxes()
+        {
+            bool same = filterRow.Controls.Count == shownColumns.Count;
+            for (int i = 0; same && i < shownColumns.Count; i++) same = filterRow.Controls[i].Tag == shownColumns[i];
+            if (!same)
+            {
+                filterRow.Controls.Clear();
+                foreach (GridColumn column in shownColumns)
+                {
+                    string text;
+                    TextBox box = new TextBox();
+                    box.Tag = column;
+                    box.Text = filterTexts.TryGetValue(column, out text) ? text : "";
+                    box.TextChanged += new EventHandler(FilterTextChanged);
+                    filterRow.Controls.Add(box);
+                }
+            }
+            PlaceFilterBoxes();
+        }
+
+        private void PlaceFilterBoxes()
+        {
+            int x = Grid.RowHeadersVisible ? Grid.RowHeadersWidth : 0;
+            for (int i = 0; i < filterRow.Controls.Count && i < Grid.Columns.Count; i++)
+            {
+                filterRow.Controls[i].SetBounds(x, 1, Grid.Columns[i].Width, filterRow.Height - 2);
+                x += Grid.Columns[i].Width;
+            }
+        }
+
+        private void FilterTextChanged(object sender, EventArgs e)
+        {
+            TextBox box = (TextBox)sender;
+            filterTexts[(GridColumn)box.Tag] = box.Text;
+            if (rows != null) ApplyFilter();
         }
 
         // Refills the grid when the rows or columns changed, then puts its current row on the focused row.
@@ -559,7 +633,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     {
                         DataGridViewColumn gridColumn = IsCheckColumn(column) ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                         gridColumn.HeaderText = string.IsNullOrEmpty(column.Caption) ? column.FieldName : column.Caption;
-                        gridColumn.Width = column.Width > 20 ? column.Width : 75;
+                        gridColumn.FillWeight = column.Width > 20 ? column.Width : 75;
                         gridColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
                         gridColumn.ReadOnly = IsCheckColumn(column) || !IsEditable(column);
                         Grid.Columns.Add(gridColumn);
@@ -574,6 +648,7 @@ namespace DevExpress.XtraGrid.Views.Base
                         }
                         Grid.Rows.Add(cells);
                     }
+                    if (filterRow != null) UpdateFilterBoxes();
                 }
                 if (focused >= 0 && focused < Grid.Rows.Count && Grid.Columns.Count > 0
                     && (Grid.CurrentCell == null || Grid.CurrentCell.RowIndex != focused))
@@ -704,6 +779,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsView OptionsView { get { return optionsView; } }
         public GridOptionsDetail OptionsDetail { get { return optionsDetail; } }
         public GridOptionsCustomization OptionsCustomization { get { return optionsCustomization; } }
+
+        internal override bool ShowFilterRow
+        {
+            get { return optionsView.ShowAutoFilterRow; }
+        }
     }
 }
 
