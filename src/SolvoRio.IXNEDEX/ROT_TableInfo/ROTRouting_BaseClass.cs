@@ -104,7 +104,6 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
             }
 
             dr["Delivery_Code"] = Routing_Info.Delivery_Code;
-
             dr["Delivery_Name"] = Routing_Info.Delivery_Name;
             dr["Delivery_Address1"] = Routing_Info.Delivery_Address1;
             dr["Delivery_Address2"] = Routing_Info.Delivery_Address2;
