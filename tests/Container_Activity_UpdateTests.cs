@@ -24,6 +24,7 @@ namespace IXNEDEX.ROT.ROTModule.Tests
         {
             Sql("INSERT INTO ContStatusCode (CODE, DESCRIPTION) VALUES ('ST1', 'STUFFED'), ('ST2', 'GATED IN') ON CONFLICT DO NOTHING");
             Stat_Update_ListTests.ExportOrder("JCA1", "TCA1", "CCA1");
+            Sql("INSERT INTO ROTCont_Export (BranchID, Job_No, ROT_No, CT_No) VALUES ('TB2', 'JCA1', 'TCA1', 'CCA1')");
             Stat_Update_List list = OpenFromMenu<Stat_Update_List>("Status Update", "Collection");
             FollowUp(list, delegate (Container_Activity_Update form)
             {
@@ -43,6 +44,7 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             });
             FollowUp(list, delegate (Container_Activity_Update form)
             {
+                Assert.Single(Get<DataSet>(form, "DBDataset").Tables["ROTCont_FollowUp"].Rows);
                 Get<LookUpEdit>(form, "txtStatusCode").EditValue = "ST2";
                 Get<CheckEdit>(form, "chkCompleted").Checked = true;
                 Assert.Equal("Follow Up Status: Status Updated!", Answer(DialogResult.OK, delegate { Click(form, "btnUpdate"); }));
@@ -54,6 +56,7 @@ namespace IXNEDEX.ROT.ROTModule.Tests
                 ((DateTime)rows.Rows[0]["FollowUp_Date"]).ToString("yyyy-MM-dd") + "|" + rows.Rows[0]["Remark"] + "|" + rows.Rows[0]["User_ID"]);
             Assert.Equal("2|ST2|GATED IN|True", rows.Rows[1]["COUNTER"] + "|" + rows.Rows[1]["Status"] + "|" + rows.Rows[1]["Description"] + "|" + rows.Rows[1]["Completed"]);
             Assert.Equal(true, Query("SELECT Completed FROM ROTCont_Export WHERE BranchID = 'TB' AND Job_No = 'JCA1' AND CT_No = 'CCA1'").Rows[0][0]);
+            Assert.Equal(DBNull.Value, Query("SELECT Completed FROM ROTCont_Export WHERE BranchID = 'TB2' AND Job_No = 'JCA1' AND CT_No = 'CCA1'").Rows[0][0]);
             list.Close();
         }
     }

@@ -1,6 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using SolvoRio.IXNEDEX.ROT.ROTModule;
 using SolvoRio.Library_Resources;
@@ -188,6 +189,30 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             Assert.DoesNotContain("DD1", Shown(form));
             Assert.Contains("DEPOT DD2=DEPOT B;", Shown(form));
             form.Close();
+        }
+
+        [Fact]
+        public void A_code_added_from_ContainerInfo_is_handed_back_whichever_row_has_the_focus()
+        {
+            AddRow("PICK", "HP1", "PICK HP ONE");
+            AddRow("PICK", "HP2", "PICK HP TWO");
+            Import_NewROTEntries order = Import_NewROTEntriesTests.NewOrder("JPD1");
+            Dialog<ContainerInfo>(delegate { Click(order, "btnContainerInfo"); }, delegate (ContainerInfo info)
+            {
+                LookUpEdit lookup = Get<LookUpEdit>(info, "txtPickCodeLook");
+                Dialog<PickDeliveryInfo>(delegate { Call(info, "txtPickCodeLook_ButtonClick", lookup, new ButtonPressedEventArgs(lookup.Properties.Buttons[1])); }, delegate (PickDeliveryInfo form)
+                {
+                    Get<GridView>(form, "gridView1").FocusedRowHandle = 1;
+                    Click(form, "btnNew");
+                    Get<TextEdit>(form, "txtCode").Text = "HP3";
+                    Get<TextEdit>(form, "txtName").Text = "PICK HP THREE";
+                    Assert.Equal("Save: Record saved!", Answer(DialogResult.OK, delegate { Click(form, "btnSaveAllRecord"); }));
+                });
+                Assert.Equal("HP3", lookup.EditValue);
+                Assert.Equal("PICK HP THREE", Get<TextEdit>(info, "txtPickName").Text);
+            });
+            Assert.Single(Rows("PICK", "'HP3'").Rows);
+            order.Close();
         }
 
         [Fact]

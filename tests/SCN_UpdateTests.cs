@@ -54,6 +54,25 @@ namespace IXNEDEX.ROT.ROTModule.Tests
         }
 
         [Fact]
+        public void A_blank_total_saves_0_and_an_SCN_not_found_leaves_the_last_one_alone()
+        {
+            Sql("INSERT INTO SEAFILE (JOB_NO, SCN, VESSEL_ID, VESSEL, ATA_DATE, ATA_TIME) VALUES ('JSCN2', 'S0002', 'V02', 'SEA BREEZE', '2026-04-01', '2026-04-01 06:00')");
+            SCN_Update form = OpenForm();
+            Get<TextEdit>(form, "txtSCN_No").Text = "S0002";
+            Click(form, "btnSearch");
+            Get<TextEdit>(form, "txtTotal_Disch_CT").Text = "";
+            Assert.Equal("SCN Update: SCN Info Updated.", Answer(DialogResult.OK, delegate { Click(form, "btnUpdate"); }));
+            Assert.Equal(0.0, Query("SELECT Total_Disc_Cont FROM SCN_Update WHERE BranchID = 'TB' AND SCN_No = 'S0002'").Rows[0][0]);
+
+            Get<TextEdit>(form, "txtSCN_No").Text = "S9999";
+            Click(form, "btnSearch");
+            Get<TextEdit>(form, "txtTotal_Disch_CT").Text = "77";
+            Assert.Null(Answer(DialogResult.OK, delegate { Click(form, "btnUpdate"); }));
+            Assert.Equal(0.0, Query("SELECT Total_Disc_Cont FROM SCN_Update WHERE BranchID = 'TB' AND SCN_No = 'S0002'").Rows[0][0]);
+            form.Close();
+        }
+
+        [Fact]
         public void A_blank_SCN_searches_and_saves_nothing()
         {
             SCN_Update form = OpenForm();

@@ -62,16 +62,24 @@ namespace IXNEDEX.ROT.ROTModule.Tests
                 Assert.False(Get<TextEdit>(form, "txtContainerNo").Enabled);
                 Assert.Equal("SEAL1", Get<TextEdit>(form, "txtSealNo").Text);
                 Get<TextEdit>(form, "txtSealNo").Text = "SEAL2";
+                Assert.Null(Answer(DialogResult.No, delegate { Call(form, "OnKeyUp", new KeyEventArgs(Keys.Delete)); }));
                 Assert.Equal("Save: Record saved!", Answer(DialogResult.OK, delegate { Click(form, "btnSave"); }));
                 Assert.Equal("SEAL2", Query("SELECT Seal_No FROM ROTCont_Export WHERE Job_No = 'JUC1' AND CT_No = 'CUC1'").Rows[0][0]);
                 Assert.Equal("SEAL2", Query("SELECT SEAL_NO FROM JCONTAINE WHERE JOB_NO = 'JUC1' AND CT_NO = 'CUC1'").Rows[0][0]);
+
+                Call(form, "OnKeyUp", new KeyEventArgs(Keys.Insert));
+                Get<TextEdit>(form, "txtContainerNo").Text = "CUC3";
+                Assert.Equal("Save: Record saved!", Answer(DialogResult.OK, delegate { Click(form, "btnSave"); }));
+                DataTable jconts = Query("SELECT * FROM JCONTAINE WHERE JOB_NO = 'JUC1' ORDER BY CT_NO");
+                Assert.Equal("CUC0 CUC1 CUC3", jconts.Rows[0]["CT_NO"] + " " + jconts.Rows[1]["CT_NO"] + " " + jconts.Rows[2]["CT_NO"]);
+                Click(form, "btnCancel");
 
                 Tick(form, "CUC1");
                 Assert.Equal("Delete: Record deleted!", Answer(DialogResult.Yes, delegate { Click(form, "btnDelete"); }));
                 Assert.Empty(Query("SELECT * FROM ROTCont_Export WHERE Job_No = 'JUC1' AND CT_No = 'CUC1'").Rows);
                 Assert.Empty(Query("SELECT * FROM Haulage_Container WHERE Job_No = 'JUC1' AND CT_No = 'CUC1'").Rows);
                 Assert.Equal(false, Query("SELECT IS_RFD FROM JCONTAINE WHERE JOB_NO = 'JUC1' AND CT_NO = 'CUC1'").Rows[0][0]);
-                Assert.Single(Query("SELECT * FROM ROTCont_Export WHERE Job_No = 'JUC1'").Rows);
+                Assert.Equal(2, Query("SELECT * FROM ROTCont_Export WHERE Job_No = 'JUC1'").Rows.Count);
                 Click(form, "btnExit");
             });
         }

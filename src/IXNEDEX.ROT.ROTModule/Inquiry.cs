@@ -249,7 +249,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 		#region "Get Table Name"
 		private string GetHaulierName(string Code)
 		{
-			if(Code.Trim()=="") return "";
+			if(Code.Trim()=="" || DBDataset.Tables["TransportCompany"] == null) return "";
 			string lDisplayText = "";
 			DataRow[] lrows = DBDataset.Tables["TransportCompany"].Select("Code = '" + EscapeQuote(Code) + "'");
 			if(lrows.Length > 0) 

@@ -207,6 +207,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                     Form childForm1 = new Export_NewROTEntries("EDIT", ref bNewROT, ROTMainKey);
                     if (bNewROT) FormControl.OpenWinForm((Form)this.ParentForm, "Export - Edit Entry", ref childForm1);
                 }
+                ltrue = bNewROT;
             }
             catch (Exception e)
             {
@@ -272,7 +273,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             string sINSURANCE_CO = Code;
             string sTRANSPORT_CO = "";
 
-            if (Code.Trim() == "")
+            if (Code.Trim() == "" || DBDataset.Tables["TransportCompany"] == null)
             {
                 return sTRANSPORT_CO;
             }

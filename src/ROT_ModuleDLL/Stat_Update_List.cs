@@ -232,6 +232,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                     case Stat_Update_Type.Vessel:
                         UpdateHeader = new Update_Header_Status(UpdateType, SelectTable, DBConnection);
                         UpdateHeader.ShowDialog();
+                        UpdateHeader.Dispose();
                         break;
                     case Stat_Update_Type.Containerization:
                         ROTMainKey.BranchID = drResult[0]["BRANCHID"].ToString().Trim();
@@ -241,6 +242,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
                         Update_Container_Info UpdateCont = new SolvoRio.IXNEDEX.ROT.ROTModule.Update_Container_Info(DBConnection, RefDBConnection, Other_DBConnection, ROTMainKey, drResult[0]);
                         UpdateCont.ShowDialog();
+                        UpdateCont.Dispose();
                         break;
                 }
             }
@@ -310,7 +312,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         #region - Array Search
         private string GetHaulierName(string Code)
         {
-            if (Code.Trim() == "") return "";
+            if (Code.Trim() == "" || TableDBDataset.Tables["TransportCompany"] == null) return "";
             string ReturnStr = "";
             DataRow[] drTemp = TableDBDataset.Tables["TransportCompany"].Select("Code = '" + Code + "'");
             if (drTemp.Length > 0)

@@ -294,21 +294,21 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                     return;
                 }
                 DataRow[] RowCollection_Del = null;
-                RowCollection_Del = DBDataset.Tables["ROTHdr_Export"].Select("ROT_NO='" + ROTHeader_Info.ROT_No + "' AND JOB_NO='" + ROTHeader_Info.Job_No + "'");
+                RowCollection_Del = DBDataset.Tables["ROTHdr_Export"].Select("ROT_NO='" + SqlQuote(ROTHeader_Info.ROT_No) + "' AND JOB_NO='" + SqlQuote(ROTHeader_Info.Job_No) + "'");
 
                 if (RowCollection_Del.Length > 0)
                 {
                     RowCollection_Del[0].Delete();
                 }
 
-                RowCollection_Del = DBDataset.Tables["ROTHdr_Export_Details"].Select("ROT_NO='" + ROTHeader_Info.ROT_No + "' AND JOB_NO='" + ROTHeader_Info.Job_No + "'");
+                RowCollection_Del = DBDataset.Tables["ROTHdr_Export_Details"].Select("ROT_NO='" + SqlQuote(ROTHeader_Info.ROT_No) + "' AND JOB_NO='" + SqlQuote(ROTHeader_Info.Job_No) + "'");
 
                 if (RowCollection_Del.Length > 0)
                 {
                     RowCollection_Del[0].Delete();
                 }
 
-                RowCollection_Del = DBDataset.Tables["ROT_Stuffing"].Select("ROT_NO='" + ROTHeader_Info.ROT_No + "' AND JOB_NO='" + ROTHeader_Info.Job_No + "'");
+                RowCollection_Del = DBDataset.Tables["ROT_Stuffing"].Select("ROT_NO='" + SqlQuote(ROTHeader_Info.ROT_No) + "' AND JOB_NO='" + SqlQuote(ROTHeader_Info.Job_No) + "'");
 
                 if (RowCollection_Del.Length > 0)
                 {
@@ -318,7 +318,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                     }
                 }
 
-                RowCollection_Del = DBDataset.Tables["ROTCont_Export"].Select("ROT_NO='" + ROTHeader_Info.ROT_No + "' AND JOB_NO='" + ROTHeader_Info.Job_No + "'");
+                RowCollection_Del = DBDataset.Tables["ROTCont_Export"].Select("ROT_NO='" + SqlQuote(ROTHeader_Info.ROT_No) + "' AND JOB_NO='" + SqlQuote(ROTHeader_Info.Job_No) + "'");
 
                 if (RowCollection_Del.Length > 0)
                 {
@@ -458,7 +458,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 {
                     string filtering;
                     DataRow[] RowCriteria;
-                    filtering = "Rot_No = '" + ROTHeader_Info.ROT_No + "' AND Job_No = '" + ROTHeader_Info.Job_No + "'";
+                    filtering = "Rot_No = '" + SqlQuote(ROTHeader_Info.ROT_No) + "' AND Job_No = '" + SqlQuote(ROTHeader_Info.Job_No) + "'";
                     RowCriteria = DBDataset.Tables["ROT_Stuffing"].Select(filtering);
 
                     if (RowCriteria.Length > 1)

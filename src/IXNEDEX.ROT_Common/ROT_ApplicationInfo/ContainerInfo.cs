@@ -151,7 +151,11 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
                 szSQL = "UPDATE JCONTAINE SET IS_RFD = '1' WHERE JOB_NO = '" + EscapeSqlLiteral(job_no) + "' AND CT_NO = '" + EscapeSqlLiteral(ct_no) + "'";
 
-                Other_DBConnect.DBExecuteNonQuery(szSQL);
+                if (!Other_DBConnect.DBExecuteNonQuery(szSQL))
+                {
+                    MessageBox.Show(Other_DBConnect.errMsg, "Update Container", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
         }
 

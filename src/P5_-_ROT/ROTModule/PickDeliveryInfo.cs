@@ -179,7 +179,6 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             {
                 MessageBox.Show("Record saved!", "Save", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 SetControlEnable(true);
-                gridView1.FocusedRowHandle = 0;
                 if (DataEntry == true)
                 {
                     mReturnValue.Add(PickDelivery_Info.Code);
@@ -192,6 +191,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
                     this.Close();
                 }
+                gridView1.FocusedRowHandle = 0;
             }
         }
 

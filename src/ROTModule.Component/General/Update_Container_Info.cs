@@ -930,22 +930,24 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                     this.Close();
                     break;
                 case Keys.Insert:
-                    InitInputField();
-                    SetControlEnable(true);
+                    btnNew_Click(sender, EventArgs.Empty);
                     break;
                 case Keys.Delete:
-                    btnDelete_Click(sender, EventArgs.Empty);
+                    if (btnDelete.Enabled) btnDelete_Click(sender, EventArgs.Empty);
                     break;
             }
         }
 
-        private void GetContainerLineNum()
+        private bool GetContainerLineNum()
         {
             string strSQL = "";
             strSQL = "SELECT MAX(LINENUM) AS LINENUM FROM " + Table_JContaine + " WHERE JOB_NO = '" + SqlText(ROTMainKey.Job_No) + "'";
             if (!Other_DBConnection.GetTableRecords(Table_JContaine, strSQL, ref DBDataset))
             {
+                MessageBox.Show(Other_DBConnection.errMsg, "Save Cargo Care Container", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
+            return true;
         }
 
         private void LoadContSize()
@@ -1055,6 +1057,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 LoadHaulageContainerTable();
                 LoadROTChargesTable();
             }
+            importContainerRecord.Dispose();
         }
 
         #region GridView Events
@@ -1112,6 +1115,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.txtRunner.Text = "";
             this.txtLocationYard.Text = "";
             this.txtStaggingDate.DateTime = System.DateTime.Now;
+            this.txtRequestDate.EditValue = null;
+            this.txtRequestTime.Text = "8:00 AM";
         }
 
         private void SetControlEnable(bool bEnabled)
@@ -1146,7 +1151,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                     }
 
                     // Delete relationship ROT Container (Haulage_Container)
-                    DataRow[] drHaulageCont = DBDataset.Tables["Haulage_Container"].Select("CT_No = '" + this.ROTCont_Info.CT_No + "'");
+                    DataRow[] drHaulageCont = DBDataset.Tables["Haulage_Container"].Select("CT_No = '" + SqlText(this.ROTCont_Info.CT_No) + "'");
                     if (drHaulageCont.Length > 0)
                     {
                         foreach (DataRow drHaulCont in drHaulageCont)
@@ -1263,7 +1268,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                     {
                         if (dsJContaine.Tables[Table_JContaine].Rows.Count == 0)
                         {
-                            GetContainerLineNum();
+                            if (!GetContainerLineNum()) return false;
                             string strLineNum = DBDataset.Tables[Table_JContaine].Rows[0]["LINENUM"].ToString().Trim();
                             strLineNum = (strLineNum == "") ? "1" : string.Format("{0}", Convert.ToInt32(strLineNum) + 1);
                             strSQL = "INSERT INTO " + this.Table_JContaine +
@@ -1293,7 +1298,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         private void SaveHaulageContainer()
         {
             DataRow drHaulageCont;
-            DataRow[] drHaulCont = DBDataset.Tables["Haulage_Container"].Select("CT_No = '" + this.ROTCont_Info.CT_No + "'");
+            DataRow[] drHaulCont = DBDataset.Tables["Haulage_Container"].Select("CT_No = '" + SqlText(this.ROTCont_Info.CT_No) + "'");
             if (drHaulCont.Length > 0)
                 drHaulageCont = drHaulCont[0];
             else
@@ -1316,7 +1321,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             General_Class.Entity_FieldName ChargesDetails = ExportCharges.Get_Charges_Details(DBConnection, RefDBConnection, this.ROTCont_Info, ref strName);
 
             DataRow drROTCharges;
-            DataRow[] drROTCharge = DBDataset.Tables["ROT_Charges"].Select("CT_No = '" + this.ROTCont_Info.CT_No + "'");
+            DataRow[] drROTCharge = DBDataset.Tables["ROT_Charges"].Select("CT_No = '" + SqlText(this.ROTCont_Info.CT_No) + "'");
             if (drROTCharge.Length > 0)
                 drROTCharges = drROTCharge[0];
             else

@@ -553,7 +553,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         private void LoadContActivityRecord()
         {
             string strSQL = "SELECT * FROM ROTCont_FollowUp WHERE BranchID = '" + SqlValue(Library_Resources.GlobalParameter.BranchID) +
-                "' AND Rot_No = '" + SqlValue(txtROTNo.Text) + "' AND Job_No = '" + SqlValue(txtJobNo.Text) + "' AND CT_No = '" + SqlValue(txtContainerNo.Text) + "'";
+                "' AND Rot_No = '" + SqlValue(txtTrackingNo.Text) + "' AND Job_No = '" + SqlValue(txtJobNo.Text) + "' AND CT_No = '" + SqlValue(txtContainerNo.Text) + "'";
 
             if (!DBConnect.GetTableRecords("ROTCont_FollowUp", strSQL, ref DBDataset))
             { }
@@ -746,7 +746,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
         private bool UpdateCompleteContainer()
         {
-            string strSQL = "UPDATE " + (mType == "IM" ? "ROTCont" : "ROTCont_Export") + " SET Completed = '1' WHERE ROT_No = '" + SqlValue(this.txtTrackingNo.Text) +
+            string strSQL = "UPDATE " + (mType == "IM" ? "ROTCont" : "ROTCont_Export") + " SET Completed = '1' WHERE BranchID = '" + SqlValue(Library_Resources.GlobalParameter.BranchID) + "' AND ROT_No = '" + SqlValue(this.txtTrackingNo.Text) +
             "' AND JOB_NO = '" + SqlValue(this.txtJobNo.Text) + "' AND CT_NO = '" + SqlValue(this.txtContainerNo.Text) + "'";
             return DBConnect.DBExecuteNonQuery(strSQL);
         }

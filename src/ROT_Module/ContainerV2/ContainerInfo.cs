@@ -24,6 +24,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                         LoadContOperator();
                         txtContOperator.EditValue = mData.mReturnValue[0].ToString();
                     }
+                    mData.Dispose();
                 }
             }
         }

@@ -20,7 +20,7 @@ namespace SolvoRio.IXNEDEX.ROT_TableInfo
         {
             Entity_FieldName SCN_Info = new Entity_FieldName();
             SCN_Info.SCN_No = dr["SCN_No"].ToString().Trim();
-            SCN_Info.Berth_Date = dr["Berth_Date"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(dr["Berth_Date"]);
+            SCN_Info.Berth_Date = dr["Berth_Date"] == DBNull.Value ? GlobalParameter.DefaultDate : Convert.ToDateTime(dr["Berth_Date"]);
             SCN_Info.Berth_Time = dr["Berth_Time"].ToString().Trim();
             SCN_Info.Total_Disc_Cont = dr["Total_Disc_Cont"] == DBNull.Value ? 0 : Convert.ToDouble(dr["Total_Disc_Cont"]);
             return SCN_Info;

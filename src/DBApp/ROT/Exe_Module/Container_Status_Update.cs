@@ -439,7 +439,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 SCN_Info.SCN_No = SCN_No;
                 SCN_Info.Berth_Date = ROT_GeneralClass.ROT_Classes.GetDateTime(txtBerth_Date.EditValue, true);
                 SCN_Info.Berth_Time = txtBerth_Time.Text;
-                SCN_Info.Total_Disc_Cont = Convert.ToDouble(txtTotal_Disch_CT.Text);
+                SCN_Info.Total_Disc_Cont = (txtTotal_Disch_CT.Text.Trim() != "" ? Convert.ToDouble(txtTotal_Disch_CT.Text) : 0);
                 flag = SCN_BaseClass.SaveSCN_Update_InfoRecord(ref DBDataset, DBConnect, SCN_Info);
             }
 

@@ -52,6 +52,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 {
                     MessageBox.Show("Fail to connect to database", "Open Connection");
                     ltrue = false;
+                    return;
                 }
                 string[] sTableName = new string[3];
                 sTableName[0] = "ROTHdr_Import";
@@ -192,6 +193,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                     if(ltrue)
                         FormControl.OpenWinForm(this.ParentForm, "Export - Delete Entry", ref form);
                 }
+                bResult = ltrue;
             }
             catch (Exception ex)
             {
@@ -254,7 +256,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
         private string GetHaulierName(string Code)
         {
-            if (Code.Trim() == "")
+            if (Code.Trim() == "" || this.DBDataset.Tables["TransportCompany"] == null)
             {
                 return "";
             }

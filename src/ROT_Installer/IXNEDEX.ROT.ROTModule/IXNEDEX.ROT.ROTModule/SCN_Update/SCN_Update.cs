@@ -94,6 +94,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         #region "Receiving Parameter"
         private void LoadVesselDetails()
         {
+            SCN_No = "";
             string SelectString = "SELECT * FROM SEAFILE WHERE SCN = '" + txtSCN_No.Text.Trim().Replace("'", "''") + "'";
             if (Other_DBConnection.GetTableRecords("SEAFILE", SelectString, ref DBDataset))
             {
@@ -167,7 +168,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             }
             dr["Berth_Date"] = ROT_GeneralClass.ROT_Classes.GetDateTime(txtBerth_Date.EditValue, true);
             dr["Berth_Time"] = txtBerth_Time.Text;
-            dr["Total_Disc_Cont"] = Convert.ToDouble(txtTotal_Disch_CT.Text);
+            dr["Total_Disc_Cont"] = (txtTotal_Disch_CT.Text.Trim() != "" ? Convert.ToDouble(txtTotal_Disch_CT.Text) : 0);
             dr["User_ID"] = GlobalParameter.UserID;
             dr["Updated_Date"] = DateTime.Now;
 
