@@ -65,7 +65,7 @@ namespace IXNEDEX.ROT.ROTModule.Tests
             Assert.Equal(0.0, Query("SELECT Total_Disc_Cont FROM SCN_Update WHERE BranchID = 'TB' AND SCN_No = 'S0002'").Rows[0][0]);
 
             Get<TextEdit>(form, "txtSCN_No").Text = "S9999";
-            Click(form, "btnSearch");
+            Assert.Equal("SCN Update: SCN No: S9999 not found!", Answer(DialogResult.OK, delegate { Click(form, "btnSearch"); }));
             Get<TextEdit>(form, "txtTotal_Disch_CT").Text = "77";
             Assert.Null(Answer(DialogResult.OK, delegate { Click(form, "btnUpdate"); }));
             Assert.Equal(0.0, Query("SELECT Total_Disc_Cont FROM SCN_Update WHERE BranchID = 'TB' AND SCN_No = 'S0002'").Rows[0][0]);

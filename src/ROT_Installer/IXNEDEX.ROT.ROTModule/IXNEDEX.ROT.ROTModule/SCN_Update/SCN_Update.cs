@@ -117,6 +117,10 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                     SCN_No = txtSCN_No.Text.Trim();
                     LoadSCNRecord();
                 }
+                else
+                {
+                    MessageBox.Show("SCN No: " + txtSCN_No.Text.Trim() + " not found!", "SCN Update");
+                }
             }
         }
 
