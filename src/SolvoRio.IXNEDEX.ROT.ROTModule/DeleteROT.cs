@@ -27,7 +27,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         private DevExpress.XtraGrid.Columns.GridColumn gridROTNo;
         private DevExpress.XtraGrid.Columns.GridColumn gridRequireDate;
         private DevExpress.XtraGrid.Columns.GridColumn gridHaulier;
-        private DevExpress.XtraGrid.Columns.GridColumn gridRequireTime;
+        private DevExpress.XtraGrid.Columns.GridColumn gridHaulageBookNo;
         private static DBMethods DBConnection = new DBMethods();
         private static DBMethods RefDBConnection = new DBMethods();
         private string EntryMode = "";
@@ -71,7 +71,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             }
         }
 
-        private void EditROT_Load(object sender, EventArgs e)
+        private void DeleteROT_Load(object sender, EventArgs e)
         {
             if (this.EntryMode == "IMPORT")
             {
@@ -239,13 +239,12 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
         private void gridView1_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
-            int iRow = e.RowHandle;
-            if (iRow >= 0)
+            if (e.RowHandle >= 0)
             {
                 string colName = e.Column.Name;
                 if (colName != null)
                 {
-                    if (!(colName == "gridHaulier"))
+                    if (colName != "gridHaulier")
                     {
                         return;
                     }
@@ -294,7 +293,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.gridROTNo = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridRequireDate = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridHaulier = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.gridRequireTime = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.gridHaulageBookNo = new DevExpress.XtraGrid.Columns.GridColumn();
             this.groupControl1 = new DevExpress.XtraEditors.GroupControl();
             this.ExitButton = new DevExpress.XtraEditors.SimpleButton();
             this.ViewButton = new DevExpress.XtraEditors.SimpleButton();
@@ -333,10 +332,10 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.gridListing.MainView = this.gridView1;
             this.gridListing.Name = "gridListing";
             this.gridListing.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemCheckEdit1 });
-            this.gridListing.Size = new Size(0x335, 0x235);
+            this.gridListing.Size = new Size(821, 565);
             this.gridListing.TabIndex = 0;
             this.gridListing.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1, this.gridView2 });
-            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridSelect, this.gridJobNo, this.gridCreatedDate, this.gridSubmitDate, this.gridROTNo, this.gridRequireDate, this.gridHaulier, this.gridRequireTime });
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.gridSelect, this.gridJobNo, this.gridCreatedDate, this.gridSubmitDate, this.gridROTNo, this.gridRequireDate, this.gridHaulier, this.gridHaulageBookNo });
             this.gridView1.GridControl = this.gridListing;
             this.gridView1.Name = "gridView1";
             this.gridView1.OptionsDetail.ShowDetailTabs = false;
@@ -354,7 +353,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.gridSelect.Name = "gridSelect";
             this.gridSelect.Visible = true;
             this.gridSelect.VisibleIndex = 0;
-            this.gridSelect.Width = 0x36;
+            this.gridSelect.Width = 54;
             this.repositoryItemCheckEdit1.AutoHeight = false;
             this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
             this.repositoryItemCheckEdit1.NullStyle = DevExpress.XtraEditors.Controls.StyleIndeterminate.Unchecked;
@@ -366,7 +365,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.gridJobNo.OptionsColumn.ReadOnly = true;
             this.gridJobNo.Visible = true;
             this.gridJobNo.VisibleIndex = 5;
-            this.gridJobNo.Width = 0x63;
+            this.gridJobNo.Width = 99;
             this.gridCreatedDate.AppearanceCell.Options.UseTextOptions = true;
             this.gridCreatedDate.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridCreatedDate.AppearanceHeader.Options.UseTextOptions = true;
@@ -382,7 +381,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.gridCreatedDate.SortMode = DevExpress.XtraGrid.ColumnSortMode.Value;
             this.gridCreatedDate.Visible = true;
             this.gridCreatedDate.VisibleIndex = 3;
-            this.gridCreatedDate.Width = 0x58;
+            this.gridCreatedDate.Width = 88;
             this.gridSubmitDate.AppearanceCell.Options.UseTextOptions = true;
             this.gridSubmitDate.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridSubmitDate.AppearanceHeader.Options.UseTextOptions = true;
@@ -397,7 +396,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.gridSubmitDate.OptionsColumn.ReadOnly = true;
             this.gridSubmitDate.Visible = true;
             this.gridSubmitDate.VisibleIndex = 4;
-            this.gridSubmitDate.Width = 0x51;
+            this.gridSubmitDate.Width = 81;
             this.gridROTNo.Caption = "Tracking No.";
             this.gridROTNo.FieldName = "Rot_No";
             this.gridROTNo.Name = "gridROTNo";
@@ -406,7 +405,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.gridROTNo.OptionsColumn.ReadOnly = true;
             this.gridROTNo.Visible = true;
             this.gridROTNo.VisibleIndex = 1;
-            this.gridROTNo.Width = 0x55;
+            this.gridROTNo.Width = 85;
             this.gridRequireDate.AppearanceCell.Options.UseTextOptions = true;
             this.gridRequireDate.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.gridRequireDate.AppearanceHeader.Options.UseTextOptions = true;
@@ -421,7 +420,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.gridRequireDate.OptionsColumn.ReadOnly = true;
             this.gridRequireDate.Visible = true;
             this.gridRequireDate.VisibleIndex = 7;
-            this.gridRequireDate.Width = 0x58;
+            this.gridRequireDate.Width = 88;
             this.gridHaulier.Caption = "Haulier";
             this.gridHaulier.FieldName = "Haulier";
             this.gridHaulier.Name = "gridHaulier";
@@ -430,45 +429,45 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.gridHaulier.OptionsColumn.ReadOnly = true;
             this.gridHaulier.Visible = true;
             this.gridHaulier.VisibleIndex = 6;
-            this.gridHaulier.Width = 0xd8;
-            this.gridRequireTime.Caption = "ROT No.";
-            this.gridRequireTime.FieldName = "Haulage_Book_No";
-            this.gridRequireTime.Name = "gridRequireTime";
-            this.gridRequireTime.OptionsColumn.AllowEdit = false;
-            this.gridRequireTime.OptionsColumn.AllowFocus = false;
-            this.gridRequireTime.OptionsColumn.ReadOnly = true;
-            this.gridRequireTime.Visible = true;
-            this.gridRequireTime.VisibleIndex = 2;
-            this.gridRequireTime.Width = 0x59;
+            this.gridHaulier.Width = 216;
+            this.gridHaulageBookNo.Caption = "ROT No.";
+            this.gridHaulageBookNo.FieldName = "Haulage_Book_No";
+            this.gridHaulageBookNo.Name = "gridHaulageBookNo";
+            this.gridHaulageBookNo.OptionsColumn.AllowEdit = false;
+            this.gridHaulageBookNo.OptionsColumn.AllowFocus = false;
+            this.gridHaulageBookNo.OptionsColumn.ReadOnly = true;
+            this.gridHaulageBookNo.Visible = true;
+            this.gridHaulageBookNo.VisibleIndex = 2;
+            this.gridHaulageBookNo.Width = 89;
             this.groupControl1.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.groupControl1.Controls.Add(this.ExitButton);
             this.groupControl1.Controls.Add(this.ViewButton);
-            this.groupControl1.Location = new Point(0x347, 12);
+            this.groupControl1.Location = new Point(839, 12);
             this.groupControl1.Name = "groupControl1";
-            this.groupControl1.Size = new Size(0x62, 0xc6);
+            this.groupControl1.Size = new Size(98, 198);
             this.groupControl1.TabIndex = 1;
             this.ExitButton.Image = global::IXNEDEX.ROT.ROTModule.Properties.Resources.exit24x24x;
-            this.ExitButton.Location = new Point(12, 0x4d);
+            this.ExitButton.Location = new Point(12, 77);
             this.ExitButton.Name = "ExitButton";
-            this.ExitButton.Size = new Size(0x4b, 0x2d);
+            this.ExitButton.Size = new Size(75, 45);
             this.ExitButton.TabIndex = 4;
             this.ExitButton.Text = "Exit";
             this.ExitButton.Click += new EventHandler(this.ExitButton_Click);
             this.ViewButton.Image = global::IXNEDEX.ROT.ROTModule.Properties.Resources.document_edit;
-            this.ViewButton.Location = new Point(12, 0x17);
+            this.ViewButton.Location = new Point(12, 23);
             this.ViewButton.Name = "ViewButton";
-            this.ViewButton.Size = new Size(0x4b, 0x31);
+            this.ViewButton.Size = new Size(75, 49);
             this.ViewButton.TabIndex = 0;
             this.ViewButton.Text = "View";
             this.ViewButton.Click += new EventHandler(this.ViewButton_Click);
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x3b3, 0x24d);
+            base.ClientSize = new Size(947, 589);
             base.Controls.Add(this.groupControl1);
             base.Controls.Add(this.gridListing);
             base.Name = "DeleteROT";
             this.Text = "Delete ROT Listing";
-            base.Load += new EventHandler(this.EditROT_Load);
+            base.Load += new EventHandler(this.DeleteROT_Load);
             ((ISupportInitialize)this.gridView2).EndInit();
             ((ISupportInitialize)this.gridListing).EndInit();
             ((ISupportInitialize)this.gridView1).EndInit();

@@ -205,7 +205,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 else if (EntryMode == "EXPORT")
                 {
                     Form childForm1 = new Export_NewROTEntries("EDIT", ref bNewROT, ROTMainKey);
-                    if (bNewROT) FormControl.OpenWinForm((Form)this.ParentForm, "Export - Edit Entry", ref childForm1);
+                    if (bNewROT) FormControl.OpenWinForm(this.ParentForm, "Export - Edit Entry", ref childForm1);
                 }
                 ltrue = bNewROT;
             }
@@ -270,7 +270,6 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
         private string GetHaulierName(string Code)
         {
-            string sINSURANCE_CO = Code;
             string sTRANSPORT_CO = "";
 
             if (Code.Trim() == "" || DBDataset.Tables["TransportCompany"] == null)
@@ -279,7 +278,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             }
             else
             {
-                DataRow[] drTRANSPORT_CO = DBDataset.Tables["TransportCompany"].Select("Code = '" + sINSURANCE_CO.Replace("'", "''") + "'");
+                DataRow[] drTRANSPORT_CO = DBDataset.Tables["TransportCompany"].Select("Code = '" + Code.Replace("'", "''") + "'");
 
                 if (drTRANSPORT_CO.Length > 0)
                 {
