@@ -1290,8 +1290,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.Name = "Container_Status_Update";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Container Status Update";
-            this.Load += new System.EventHandler(this.Container_Follow_Up_Load);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Container_Follow_Up_KeyUp);
+            this.Load += new System.EventHandler(this.Container_Status_Update_Load);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Container_Status_Update_KeyUp);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Container_Status_Update_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.groupControl1)).EndInit();
             this.groupControl1.ResumeLayout(false);

@@ -50,8 +50,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         #endregion
 
         // event handler
-        #region Event Part 1
-        private void Container_Follow_Up_Load(object sender, EventArgs e)
+        #region Event
+        private void Container_Status_Update_Load(object sender, EventArgs e)
         {
             LoadHeaderDetails();
             LoadActualStatus();
@@ -60,14 +60,14 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
         #endregion
 
-        #region Event Part 2
+        #region Event
         private void Container_Status_Update_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (Saved)
                 this.DialogResult = DialogResult.OK;
         }
 
-        private void Container_Follow_Up_KeyUp(object sender, KeyEventArgs e)
+        private void Container_Status_Update_KeyUp(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)
             {
@@ -103,7 +103,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         #endregion
 
         // function
-        #region Function Part 3
+        #region Function
         private bool CheckMandatory()
         {
             if (Complete)
@@ -342,7 +342,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
         private bool SaveRecord()
         {
-            bool flag = false;
+            bool lSuccess = false;
 
             AssignFieldValue();
 
@@ -350,17 +350,17 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             {
                 if (UpdateHeader())
                 {
-                    flag = UpdateContainer();
+                    lSuccess = UpdateContainer();
                 }
             }
 
-            return flag;
+            return lSuccess;
         }
         
         private void AssignFieldValue()
         {
             DataRow dr;
-            bool flag = false;
+            bool bNew = false;
 
             if (DBDataset.Tables["Cont_Actual_Status_Import"].Rows.Count > 0)
                 dr = DBDataset.Tables["Cont_Actual_Status_Import"].Rows[0];
@@ -371,7 +371,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 dr["ROT_No"] = txtTrackingNo.Text;
                 dr["Job_No"] = txtJobNo.Text;
                 dr["CT_No"] = txtContainerNo.Text.Trim();
-                flag = true;
+                bNew = true;
             }
 
             dr["Require_Date"] = ROT_GeneralClass.ROT_Classes.GetDateTime(txtRequire_Date_Follow.EditValue, true);
@@ -413,15 +413,15 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             dr["Release_Remark"] = txtRelease_Remark.Text.Trim();
 
             dr["User_ID"] = GlobalParameter.UserID;
-            if (flag) dr["Created_Date"] = DateTime.Now;
+            if (bNew) dr["Created_Date"] = DateTime.Now;
             dr["Updated_Date"] = DateTime.Now;
 
-            if (flag) DBDataset.Tables["Cont_Actual_Status_Import"].Rows.Add(dr);
+            if (bNew) DBDataset.Tables["Cont_Actual_Status_Import"].Rows.Add(dr);
         }
 
         private bool UpdateHeader()
         {
-            bool flag = false;
+            bool lSuccess = false;
             ROTHeader_Import_BaseClass BaseClass = new ROTHeader_Import_BaseClass();
 
             if (DBDataset.Tables["ROTHdr_Import"].Rows.Count == 0)
@@ -440,15 +440,15 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 SCN_Info.Berth_Date = ROT_GeneralClass.ROT_Classes.GetDateTime(txtBerth_Date.EditValue, true);
                 SCN_Info.Berth_Time = txtBerth_Time.Text;
                 SCN_Info.Total_Disc_Cont = (txtTotal_Disch_CT.Text.Trim() != "" ? Convert.ToDouble(txtTotal_Disch_CT.Text) : 0);
-                flag = SCN_BaseClass.SaveSCN_Update_InfoRecord(ref DBDataset, DBConnect, SCN_Info);
+                lSuccess = SCN_BaseClass.SaveSCN_Update_InfoRecord(ref DBDataset, DBConnect, SCN_Info);
             }
 
-            return flag;
+            return lSuccess;
         }
 
         private bool UpdateContainer()
         {
-            bool flag = false;
+            bool lSuccess = false;
             DataRow dr;
 
             if (DBDataset.Tables["ROTCont"].Rows.Count > 0)
@@ -459,7 +459,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 dr["Location_Yard"] = txtLocationYard.Text.Trim();
                 dr["Prime_Mover"] = txtPrimeMover.Text.Trim();
 
-                flag = Container_BaseClass.UpdateROTContainerRecord(ref DBDataset, DBConnect);
+                lSuccess = Container_BaseClass.UpdateROTContainerRecord(ref DBDataset, DBConnect);
             }
 
             else if (dsContainer.Tables["ROTCont"].Rows.Count > 0)
@@ -474,15 +474,15 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                     dr["Location_Yard"] = txtLocationYard.Text.Trim();
                     dr["Prime_Mover"] = txtPrimeMover.Text.Trim();
 
-                    flag = Container_BaseClass.UpdateROTContainerRecord(ref dsContainer, DBConnect);
+                    lSuccess = Container_BaseClass.UpdateROTContainerRecord(ref dsContainer, DBConnect);
                 }
             }
 
-            return flag;
+            return lSuccess;
         }
         #endregion
 
-        #region Event Part 4
+        #region Event
         private void chkCompleted_CheckedChanged(object sender, EventArgs e)
         {
             if (chkCompleted.Checked)

@@ -53,8 +53,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
         private void SCN_Update_KeyUp(object sender, KeyEventArgs e)
         {
-            Keys Key = e.KeyCode;
-            switch (Key)
+            switch (e.KeyCode)
             {
                 case Keys.Escape:
                     this.Close();
