@@ -51,7 +51,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
             this.txtVoyageNo = new DevExpress.XtraEditors.TextEdit();
             this.labelControl18 = new DevExpress.XtraEditors.LabelControl();
-            this.txtETADate = new DevExpress.XtraEditors.DateEdit();
+            this.txtETDDate = new DevExpress.XtraEditors.DateEdit();
             this.xtraTabPage6 = new DevExpress.XtraTab.XtraTabPage();
             this.txtMeasurement = new DevExpress.XtraEditors.TextEdit();
             this.txtWeight = new DevExpress.XtraEditors.TextEdit();
@@ -214,8 +214,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             ((System.ComponentModel.ISupportInitialize)(this.txtVesselID.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSCNNo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtVoyageNo.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtETADate.Properties.VistaTimeProperties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtETADate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtETDDate.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtETDDate.Properties)).BeginInit();
             this.xtraTabPage6.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtMeasurement.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWeight.Properties)).BeginInit();
@@ -569,7 +569,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.xtraTabPage5.Controls.Add(this.labelControl17);
             this.xtraTabPage5.Controls.Add(this.txtVoyageNo);
             this.xtraTabPage5.Controls.Add(this.labelControl18);
-            this.xtraTabPage5.Controls.Add(this.txtETADate);
+            this.xtraTabPage5.Controls.Add(this.txtETDDate);
             this.xtraTabPage5.Name = "xtraTabPage5";
             this.xtraTabPage5.Size = new System.Drawing.Size(386, 127);
             this.xtraTabPage5.Text = "Shipment ";
@@ -660,20 +660,20 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             this.labelControl18.TabIndex = 21;
             this.labelControl18.Text = "ETD Date : ";
             // 
-            // txtETADate
+            // txtETDDate
             // 
-            this.txtETADate.EditValue = null;
-            this.txtETADate.Location = new System.Drawing.Point(272, 63);
-            this.txtETADate.Name = "txtETADate";
-            this.txtETADate.Properties.Appearance.ForeColor = System.Drawing.Color.SlateBlue;
-            this.txtETADate.Properties.Appearance.Options.UseForeColor = true;
-            this.txtETADate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.txtETDDate.EditValue = null;
+            this.txtETDDate.Location = new System.Drawing.Point(272, 63);
+            this.txtETDDate.Name = "txtETDDate";
+            this.txtETDDate.Properties.Appearance.ForeColor = System.Drawing.Color.SlateBlue;
+            this.txtETDDate.Properties.Appearance.Options.UseForeColor = true;
+            this.txtETDDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.txtETADate.Properties.Mask.EditMask = "dd/MM/yyyy";
-            this.txtETADate.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.txtETDDate.Properties.Mask.EditMask = "dd/MM/yyyy";
+            this.txtETDDate.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            this.txtETADate.Size = new System.Drawing.Size(88, 20);
-            this.txtETADate.TabIndex = 22;
+            this.txtETDDate.Size = new System.Drawing.Size(88, 20);
+            this.txtETDDate.TabIndex = 22;
             // 
             // xtraTabPage6
             // 
@@ -2379,8 +2379,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             ((System.ComponentModel.ISupportInitialize)(this.txtVesselID.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSCNNo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtVoyageNo.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtETADate.Properties.VistaTimeProperties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtETADate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtETDDate.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtETDDate.Properties)).EndInit();
             this.xtraTabPage6.ResumeLayout(false);
             this.xtraTabPage6.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.txtMeasurement.Properties)).EndInit();

@@ -46,7 +46,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         private DevExpress.XtraEditors.LabelControl labelControl17;
         private DevExpress.XtraEditors.TextEdit txtVoyageNo;
         private DevExpress.XtraEditors.LabelControl labelControl18;
-        private DevExpress.XtraEditors.DateEdit txtETADate;
+        private DevExpress.XtraEditors.DateEdit txtETDDate;
         private DevExpress.XtraTab.XtraTabPage xtraTabPage6;
         private DevExpress.XtraEditors.TextEdit txtMeasurement;
         private DevExpress.XtraEditors.TextEdit txtWeight;
@@ -206,7 +206,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         ROTStuffing_BaseClass ROTStuffing_BaseClass = new ROTStuffing_BaseClass();
         ROTStuffing_BaseClass.Entity_FieldName ROTStuffing_Info = new ROTStuffing_BaseClass.Entity_FieldName();
         //the order's containers are export containers (ROTCont_Export)
-        ROTContainer_Export_BaseClass ROTContainer_BaseClass = new ROTContainer_Export_BaseClass();
+        ROTContainer_Export_BaseClass ROTContainer_Export_BaseClass = new ROTContainer_Export_BaseClass();
 
         Appl_MainKey ROTMainKey;
         InputFields_NotEmpty InputField_Checking;
@@ -393,7 +393,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             ROTHeader_Info.SCN_No = txtSCNNo.Text.Trim();
             ROTHeader_Info.Vessel_ID = txtVesselID.Text.Trim();
             ROTHeader_Info.Voyage_No = txtVoyageNo.Text.Trim();
-            ROTHeader_Info.ETD_Date = ROT_Classes.GetDateTime(txtETADate.EditValue, true);
+            ROTHeader_Info.ETD_Date = ROT_Classes.GetDateTime(txtETDDate.EditValue, true);
             ROTHeader_Info.Print_Disc_Port = chkPrint_Disc_Port.Checked;
             ROTHeader_Info.Dest_Port = txtDestinationPort.Text.Trim();
             ROTHeader_Info.Cargo_Desc1 = txtCargoDesc1.Text.Trim();
@@ -433,7 +433,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             txtSCNNo.Text = GetRowText(dr, "SCN_No");
             txtVesselID.Text = GetRowText(dr, "Vessel_ID");
             txtVoyageNo.Text = GetRowText(dr, "Voyage_No");
-            txtETADate.EditValue = ROT_Classes.GetEmptyDateTime(dr["ETD_Date"]);
+            txtETDDate.EditValue = ROT_Classes.GetEmptyDateTime(dr["ETD_Date"]);
             chkPrint_Disc_Port.Checked = (GetRowText(dr, "Print_Disc_Port").ToUpper() == "TRUE");
             txtDestinationPort.Text = GetRowText(dr, "Dest_Port");
             txtCargoDesc1.Text = GetRowText(dr, "Cargo_Desc1");

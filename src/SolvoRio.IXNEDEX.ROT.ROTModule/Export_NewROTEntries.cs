@@ -189,12 +189,10 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         //checking avilable record
         private bool CheckDataExits()
         {
-            bool lRecord = false;
-
             string lSelectCommand = "SELECT COUNT(ROT_No) from ROTHdr_Export WHERE ROT_No = '" + SqlQuote(ROTHeader_Info.ROT_No) + "' " +
                 "AND JOB_NO = '" + SqlQuote(ROTHeader_Info.Job_No) + "'  AND BranchID = '" + SqlQuote(BranchID) + "'";
 
-            return lRecord = DBConnection.FetchRecord(lSelectCommand);
+            return DBConnection.FetchRecord(lSelectCommand);
         }
 
         private void txtHaulier_Leave(object sender, EventArgs e)
@@ -328,7 +326,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                     }
                 }
 
-                if (ROTContainer_BaseClass.UpdateROTContainerRecord(ref DBDataset, DBConnection) &&
+                if (ROTContainer_Export_BaseClass.UpdateROTContainerRecord(ref DBDataset, DBConnection) &&
                     ROTHeader_Details_BaseClass.UpdateROTHeaderRecord(ref DBDataset, DBConnection) &&
                     ROTStuffing_BaseClass.UpdateROTStuffingRecord(ref DBDataset, DBConnection) &&
                     ROTHeader_BaseClass.UpdateROTHeaderRecord(ref DBDataset, DBConnection))

@@ -22,7 +22,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         DataSet DBDataset = new DataSet();
         DataSet TableDBDataset = new DataSet();
 
-        ROTHeader_Import_BaseClass ROTHeader_BaseClass = new ROTHeader_Import_BaseClass();
+        ROTHeader_Import_BaseClass ROTHeader_Import_BaseClass = new ROTHeader_Import_BaseClass();
         ROTHeader_Import_BaseClass.Entity_FieldName ROTHeader_Info = new ROTHeader_Import_BaseClass.Entity_FieldName();
         ROTContainer_BaseClass ROTContainer_BaseClass = new ROTContainer_BaseClass();
 
@@ -173,7 +173,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         #region Input Fields
         private void UpdateFieldName_ROTHeader()
         {
-            ROTHeader_Info = ROTHeader_BaseClass.Init_FieldName();
+            ROTHeader_Info = ROTHeader_Import_BaseClass.Init_FieldName();
 
             ROTHeader_Info.ROT_No = txtROTNo.Text.Trim();
             ROTHeader_Info.Job_No = txtJobNo.Text.Trim();
@@ -241,7 +241,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         private bool SaveRecord()
         {
             UpdateFieldName_ROTHeader();
-            if (!ROTHeader_BaseClass.SaveROTHeaderRecord(ref DBDataset, DBConnection, ROTHeader_Info)) return false;
+            if (!ROTHeader_Import_BaseClass.SaveROTHeaderRecord(ref DBDataset, DBConnection, ROTHeader_Info)) return false;
             if (!DBDataset.Tables.Contains("JCONTAINE")) return true;
 
             List<string> Taken_List = new List<string>();
@@ -298,7 +298,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 }
 
                 if (ROTContainer_BaseClass.UpdateROTContainerRecord(ref DBDataset, DBConnection) &&
-                    ROTHeader_BaseClass.UpdateROTHeaderRecord(ref DBDataset, DBConnection))
+                    ROTHeader_Import_BaseClass.UpdateROTHeaderRecord(ref DBDataset, DBConnection))
                 {
                     foreach (string CT_No in CT_List) UpdateJContaineTable(txtJobNo.Text.Trim(), CT_No, "0");
                     MessageBox.Show("Delete successfully.", "Delete");
