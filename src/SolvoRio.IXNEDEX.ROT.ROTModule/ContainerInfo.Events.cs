@@ -37,10 +37,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             }
             else
             {
-                DateTime mTemp = new DateTime();
-                mTemp = txtInformReady.DateTime.AddDays(2);
-
-                txtTargetDate.EditValue = mTemp;
+                txtTargetDate.EditValue = txtInformReady.DateTime.AddDays(2);
             }
         }
 

@@ -418,7 +418,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
                 dr["SKP_Remark"] = txtSKP_Remark.Text.Trim();
                 dr["Divert"] = chkDivert.Checked;
 
-                dr["BranchID"] = Library_Resources.GlobalParameter.BranchID;;
+                dr["BranchID"] = Library_Resources.GlobalParameter.BranchID;
                 dr["User_ID"] = Library_Resources.GlobalParameter.UserID;
                 dr["Created_Date"] = DateTime.Now;
                 dr["Updated_Date"] = DateTime.Now;

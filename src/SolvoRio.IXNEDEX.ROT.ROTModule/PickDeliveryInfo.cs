@@ -31,7 +31,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
         InputFields_NotEmpty InputField_Checking = new InputFields_NotEmpty();
 
         ROTPickDeliveryInfo_BaseClass PickDeliveryInfo_BaseClass = new ROTPickDeliveryInfo_BaseClass();
-        ROTPickDeliveryInfo_BaseClass.Entity_FieldName PickDelivery_Info = default(ROTPickDeliveryInfo_BaseClass.Entity_FieldName);
+        ROTPickDeliveryInfo_BaseClass.Entity_FieldName PickDelivery_Info = new ROTPickDeliveryInfo_BaseClass.Entity_FieldName();
 
         private bool DataEntry = false;
         private string PickType = "";

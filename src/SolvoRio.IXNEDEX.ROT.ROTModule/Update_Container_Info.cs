@@ -1317,8 +1317,8 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
 
         private void SaveContainerCharges()
         {
-            string strName = "";
-            General_Class.Entity_FieldName ChargesDetails = ExportCharges.Get_Charges_Details(DBConnection, RefDBConnection, this.ROTCont_Info, ref strName);
+            string strHaulierCode = "";
+            General_Class.Entity_FieldName ChargesDetails = ExportCharges.Get_Charges_Details(DBConnection, RefDBConnection, this.ROTCont_Info, ref strHaulierCode);
 
             DataRow drROTCharges;
             DataRow[] drROTCharge = DBDataset.Tables["ROT_Charges"].Select("CT_No = '" + SqlText(this.ROTCont_Info.CT_No) + "'");
@@ -1331,7 +1331,7 @@ namespace SolvoRio.IXNEDEX.ROT.ROTModule
             drROTCharges["Tracking_No"] = ROTCont_Info.ROT_No;
             drROTCharges["Job_No"] = ROTCont_Info.Job_No;
             drROTCharges["CT_No"] = ROTCont_Info.CT_No;
-            drROTCharges["Haulier"] = strName;
+            drROTCharges["Haulier"] = strHaulierCode;
             drROTCharges["Size"] = ROTCont_Info.Size;
             drROTCharges["Back_To_Back"] = false;
             drROTCharges["HaulageRate"] = ChargesDetails.HaulageRate;
