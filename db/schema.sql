@@ -1,4 +1,4 @@
--- PostgreSQL schema of the tables the ROT jobs touch (stands in for SQL Server's SYSTEMDB, TABLEDB and O_SYSTEMDB).
+-- PostgreSQL schema of the tables the ROT module uses (stands in for SQL Server's SYSTEMDB, TABLEDB and O_SYSTEMDB).
 SET client_min_messages = warning;
 -- Unquoted names, schema dbo; no rows.
 DROP SCHEMA IF EXISTS dbo CASCADE;

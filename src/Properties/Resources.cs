@@ -2,7 +2,7 @@ using System.Drawing;
 
 namespace IXNEDEX.ROT.ROTModule.Properties
 {
-    // The button images the designers name; the original art is not in the first commit, so each is a blank placeholder.
+    // The button images the designers name, each a blank placeholder.
     internal static class Resources
     {
         private static Bitmap BlankImage()

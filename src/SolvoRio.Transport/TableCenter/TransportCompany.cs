@@ -6,7 +6,7 @@ namespace SolvoRio.Transport.TableCenter
     // Table TransportCompany (TABLEDB): the hauliers, CODE and NAME.
     public static class TransportCompany
     {
-        // Fills DataTable "TransportCompany" (the name is spelt as its callers spell it).
+        // Fills DataTable "TransportCompany".
         public static bool LoadTableRecrods(DBMethods DBConnection, ref DataSet ds)
         {
             return LoadRecords.TransportCompany(DBConnection, ref ds);
